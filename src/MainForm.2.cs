@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO.Ports;
 using Modbus.Device;
-using Modbus.Utility;
 using System.Diagnostics;
 
 namespace TormeNex

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Modbus.Device;
-using Modbus.Data;
 using System.Reflection;
 using System.Data;
 using System.Diagnostics;
@@ -501,6 +500,8 @@ namespace TormeNex
                 // 机器需要毫秒响应时间 Milliseconds are required for the machine to respond
                 master.Transport.Retries = 3;
             }
+            // Mono leaves the remaining page hidden after the others are removed with Parent = null.
+            tabControl_Oporation.SelectedTab.Show();
         }
 
         ///////////////////////////基本操作区开始【变速组S】//////////////////////////////

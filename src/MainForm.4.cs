@@ -12,7 +12,6 @@ namespace TormeNex
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        private static System.Timers.Timer timerSender_S = new System.Timers.Timer();
         private void button_TianJiaSheBei_S_Advanced_Click(object sender, EventArgs e)
         {
             if(comboBox_BengHao_TianJia_S_Advanced.Items.Count!=0)

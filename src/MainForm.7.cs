@@ -4,14 +4,12 @@ using System.IO.Ports;
 using System.Timers;
 using System.Linq;
 using Modbus.Device;
-using Modbus.Utility;
 using System.Threading;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Management;
 using Timer = System.Timers.Timer;
-using drabefen1._0;
 
 namespace TormeNex
 {
@@ -454,7 +452,6 @@ namespace TormeNex
         }
 
 
-        private DataTable dt_L, dt_L_Devices;
         /// <summary>
         /// This builds the data sets for the peristaltic (L) pump: a status table, a table of
         /// registered devices, a table of pump numbers still available and a single saved-data

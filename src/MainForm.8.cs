@@ -17,7 +17,6 @@ namespace TormeNex
         #region modify plan
 
         //Timer定时器
-        private static System.Timers.Timer timerSender_L;
 
         #endregion
 

@@ -5,7 +5,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using Modbus.Device;
 using System.Threading;
-using TormeNex.Properties;
 
 namespace TormeNex
 {

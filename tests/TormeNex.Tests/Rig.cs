@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Specialized;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using PumpStandIn;
+using TormeNex;
+using Xunit;
+
+// The serial port and the scheme timers are static: one form at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TormeNex.Tests
+{
+    /// <summary>
+    /// A serial line (socat), the pump stand-in on one end and a MainForm set up as Program.Main
+    /// sets it up on the other.
+    /// </summary>
+    public sealed class Rig : IDisposable
+    {
+        public readonly Pump Pump;
+        public readonly MainForm Form;
+        private readonly Process socat;
+
+        public Rig(string mode, string series, string language, string model, params string[] seeds)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            socat = Process.Start(new ProcessStartInfo("socat",
+                "pty,raw,echo=0,link=" + dir + "/program pty,raw,echo=0,link=" + dir + "/pump") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !(File.Exists(dir + "/program") && File.Exists(dir + "/pump")); i++)
+            {
+                Thread.Sleep(20);
+            }
+            Pump = new Pump(model, seeds);
+            Pump.Start(dir + "/pump");
+            Program.Configure(new NameValueCollection
+            {
+                { "PortName", dir + "/program" }, { "Mode", mode }, { "Series", series }, { "Language", language },
+            });
+            Form = new MainForm();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        public T Find<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true)[0];
+        }
+
+        public ushort Holding(int address, byte slave = 1)
+        {
+            return Pump.Holding(slave)[address];
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            PortAndDeviceClass.port.Close();
+            Pump.Stop();
+            socat.Kill();
+        }
+    }
+}
