@@ -2,6 +2,8 @@ using System;
 using System.Collections.Specialized;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using PumpStandIn;
@@ -47,6 +49,34 @@ namespace TormeNex.Tests
         public T Find<T>(string name) where T : Control
         {
             return (T)Form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Clicks a control as a user does, through its Click event.</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs whenOpen on the next modal window (a dialog or a message box) that opens while
+        /// action runs, from a timer, since the modal loop holds the test's thread.
+        /// </summary>
+        public static void Modal(Action action, Action<Form> whenOpen)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (modal != null)
+                {
+                    timer.Stop();
+                    whenOpen(modal);
+                }
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
         }
 
         public ushort Holding(int address, byte slave = 1)
