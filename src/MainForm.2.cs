@@ -30,6 +30,20 @@ namespace TormeNex
             return receive;
         }
 
+        // Mono's ComboBox clears its selection when its bound table is reloaded with more than one
+        // row, while the table keeps its position; .NET keeps the two together.
+        private void KeepSelection(ComboBox comboBox)
+        {
+            CurrencyManager manager = (CurrencyManager)BindingContext[comboBox.DataSource];
+            manager.ItemChanged += delegate
+            {
+                if (comboBox.SelectedIndex == -1 && manager.Position >= 0)
+                {
+                    comboBox.SelectedIndex = manager.Position;
+                }
+            };
+        }
+
         // Modbus Master Read Inpute Register
         private ushort[] maReInRe(byte s, ushort a, ushort p)
         {
@@ -615,6 +629,12 @@ namespace TormeNex
         /// <param name="e"></param>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {//basic mode close
+            // Mono raises FormClosing again from Application.Exit() below (ApplicationExitCall), and
+            // the handler would call it again without end; .NET guards that re-entry.
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+            {
+                return;
+            }
 
             // In basic mode the application exits directly. In advanced mode it exits only when
             // the plan timer is stopped; otherwise the close is cancelled. The series string must
@@ -632,8 +652,8 @@ namespace TormeNex
                 {
                     // The backup path is relative, so the file lands in the current working
                     // directory, which may differ from the executable folder.
-                    ds_S.WriteXml("./S_AdvancedBak.drabefen");//mode Data bak
                     ds_S.Tables["S_savedData"].Rows[0][0] = rowNum_S;//bak rowNum
+                    ds_S.WriteXml("./S_AdvancedBak.drabefen");//mode Data bak
                     Application.Exit();
                 }
                 else
@@ -663,8 +683,8 @@ namespace TormeNex
                 if (!timerSender_L.Enabled)
                 {
                     // The backup path is relative to the current working directory.
-                    ds_L.WriteXml("./L_AdvancedBak.drabefen");//mode Data bak
                     ds_L.Tables["L_savedData"].Rows[0][0] = rowNum_L;//bak rowNum
+                    ds_L.WriteXml("./L_AdvancedBak.drabefen");//mode Data bak
                     Application.Exit();
                 }
                 else

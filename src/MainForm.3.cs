@@ -881,19 +881,23 @@ namespace TormeNex
             // The maximum-speed column is hidden from the grid but is still the source that the
             // max-speed combo box binds to.
             dataGridView_Devices_S_Advanced.Columns["最大"].Visible = false;
-            // A DisplayMember written as "table.column" binds a combo box to a table inside the
-            // data set, so all these combo boxes follow the data set tables.
-            comboBox_BengHao_S_Advanced.DataSource = ds_S;
-            comboBox_BengHao_S_Advanced.DisplayMember = "S_Devices.泵号";
-            comboBox_MaxSpeed_S_Advanced.DataSource = ds_S;
-            comboBox_MaxSpeed_S_Advanced.DisplayMember = "S_Devices.最大";
+            // Each combo box is bound to its table with the column as DisplayMember (Mono lists a
+            // data set bound as "table.column" as one item); combos bound to the same table share
+            // its position, so the pump and its limit move together.
+            comboBox_BengHao_S_Advanced.DataSource = ds_S.Tables["S_Devices"];
+            comboBox_BengHao_S_Advanced.DisplayMember = "泵号";
+            comboBox_MaxSpeed_S_Advanced.DataSource = ds_S.Tables["S_Devices"];
+            comboBox_MaxSpeed_S_Advanced.DisplayMember = "最大";
+            KeepSelection(comboBox_BengHao_S_Advanced);
+            KeepSelection(comboBox_MaxSpeed_S_Advanced);
             //设置可用的设备列
             //Set the available device columns
             dt_S_PumpNo_Available = new DataTable("S_PumpNo_Available");
             ds_S.Tables.Add(dt_S_PumpNo_Available);
             dt_S_PumpNo_Available.Columns.Add("Available");
-            comboBox_BengHao_TianJia_S_Advanced.DataSource = ds_S;
-            comboBox_BengHao_TianJia_S_Advanced.DisplayMember = "S_PumpNo_Available.Available";
+            comboBox_BengHao_TianJia_S_Advanced.DataSource = ds_S.Tables["S_PumpNo_Available"];
+            comboBox_BengHao_TianJia_S_Advanced.DisplayMember = "Available";
+            KeepSelection(comboBox_BengHao_TianJia_S_Advanced);
             dt_S_savedData = new DataTable("S_savedData");
             ds_S.Tables.Add(dt_S_savedData);
             dt_S_savedData.Columns.Add("savedData");

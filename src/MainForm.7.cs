@@ -455,7 +455,7 @@ namespace TormeNex
         /// <summary>
         /// This builds the data sets for the peristaltic (L) pump: a status table, a table of
         /// registered devices, a table of pump numbers still available and a single saved-data
-        /// cell. All of them live in ds_L, so the combos can bind to them by "Table.Column" paths.
+        /// cell. All of them live in ds_L, and each combo is bound to its own table.
         /// </summary>
         private void Create_DataTable_L()
         {
@@ -534,19 +534,23 @@ namespace TormeNex
             dataGridView_Devices_L_Advanced.Columns["最小流量"].Visible = false;
 
             //绑定维护栏comboBox和datagridview的源
-            comboBox_BengHao_L_Advanced.DataSource = ds_L;
-            comboBox_BengHao_L_Advanced.DisplayMember = "L_Devices.泵号";
-            comboBox_MaxFlowVelocity_L_Advanced.DataSource = ds_L;
-            comboBox_MaxFlowVelocity_L_Advanced.DisplayMember = "L_Devices.最大流量";
-            comboBox_MinFlowVelocity_L_Advanced.DataSource = ds_L;
-            comboBox_MinFlowVelocity_L_Advanced.DisplayMember = "L_Devices.最小流量";
+            comboBox_BengHao_L_Advanced.DataSource = ds_L.Tables["L_Devices"];
+            comboBox_BengHao_L_Advanced.DisplayMember = "泵号";
+            comboBox_MaxFlowVelocity_L_Advanced.DataSource = ds_L.Tables["L_Devices"];
+            comboBox_MaxFlowVelocity_L_Advanced.DisplayMember = "最大流量";
+            comboBox_MinFlowVelocity_L_Advanced.DataSource = ds_L.Tables["L_Devices"];
+            comboBox_MinFlowVelocity_L_Advanced.DisplayMember = "最小流量";
+            KeepSelection(comboBox_BengHao_L_Advanced);
+            KeepSelection(comboBox_MaxFlowVelocity_L_Advanced);
+            KeepSelection(comboBox_MinFlowVelocity_L_Advanced);
 
             dt_L_PumpNo_Available = new DataTable("L_PumpNo_Available");
             ds_L.Tables.Add(dt_L_PumpNo_Available);
             dt_L_PumpNo_Available.Columns.Add("Available");
             //自动泵号排序
-            comboBox_BengHao_TianJia_L_Advanced.DataSource = ds_L;
-            comboBox_BengHao_TianJia_L_Advanced.DisplayMember = "L_PumpNo_Available.Available";
+            comboBox_BengHao_TianJia_L_Advanced.DataSource = ds_L.Tables["L_PumpNo_Available"];
+            comboBox_BengHao_TianJia_L_Advanced.DisplayMember = "Available";
+            KeepSelection(comboBox_BengHao_TianJia_L_Advanced);
 
             dt_L_savedData = new DataTable("L_savedData");
             ds_L.Tables.Add(dt_L_savedData);

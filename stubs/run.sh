@@ -28,4 +28,7 @@ sed -i -e "s#key=\"PortName\" value=\"[^\"]*\"#key=\"PortName\" value=\"$line/pr
     -e "s#key=\"Series\" value=\"[^\"]*\"#key=\"Series\" value=\"$series\"#" \
     -e "s#key=\"Language\" value=\"[^\"]*\"#key=\"Language\" value=\"$language\"#" "$bin/TormeNex.exe.config"
 cd "$bin"
+export PATH="$here:$PATH"
 mono TormeNex.exe
+# The address change starts the program again by itself: keep the line up while it runs.
+while pgrep -f "$bin/TormeNex.exe" >/dev/null; do sleep 1; done

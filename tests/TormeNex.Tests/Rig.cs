@@ -79,6 +79,18 @@ namespace TormeNex.Tests
             timer.Dispose();
         }
 
+        /// <summary>Runs action, closes the message box that it shows and returns the box's text.</summary>
+        public static string Message(Action action)
+        {
+            string text = null;
+            Modal(action, box =>
+            {
+                text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                box.Close();
+            });
+            return text;
+        }
+
         public ushort Holding(int address, byte slave = 1)
         {
             return Pump.Holding(slave)[address];
