@@ -91,6 +91,18 @@ namespace TormeNex.Tests
             return text;
         }
 
+        /// <summary>Keeps the window's messages going until done holds or seconds pass.</summary>
+        public static bool WaitUntil(Func<bool> done, double seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return done();
+        }
+
         public ushort Holding(int address, byte slave = 1)
         {
             return Pump.Holding(slave)[address];
