@@ -19,6 +19,7 @@ namespace PumpStandIn
         private readonly Dictionary<byte, ushort[]> holding = new Dictionary<byte, ushort[]>();
         private readonly Dictionary<byte, ushort[]> input = new Dictionary<byte, ushort[]>();
         private SerialPort port;
+        private Thread thread;
         private volatile bool running;
 
         public Pump(string model, params string[] seeds)
@@ -89,18 +90,18 @@ namespace PumpStandIn
             port.ReadTimeout = 200;
             port.Open();
             running = true;
-            Thread thread = new Thread(Serve) { IsBackground = true };
+            thread = new Thread(Serve) { IsBackground = true };
             thread.Start();
             return thread;
         }
 
+        // The serving thread ends (within its read timeout) before the port closes, so that it never
+        // reads from a descriptor that a later port reuses.
         public void Stop()
         {
             running = false;
-            lock (port)
-            {
-                port.Close();
-            }
+            thread.Join();
+            port.Close();
         }
 
         private void Serve()
@@ -121,20 +122,14 @@ namespace PumpStandIn
                     rest.CopyTo(frame, 2);
                     body.CopyTo(frame, 2 + rest.Length);
                     byte[] reply = Answer(frame);
-                    lock (port)
+                    if (reply != null)
                     {
-                        if (reply != null && port.IsOpen)
-                        {
-                            port.Write(reply, 0, reply.Length);
-                        }
+                        port.Write(reply, 0, reply.Length);
                     }
                 }
                 catch (TimeoutException)
                 {
                     // A frame cut short: what came is dropped, as a device drops it.
-                }
-                catch (Exception) when (!running)
-                {
                 }
             }
         }

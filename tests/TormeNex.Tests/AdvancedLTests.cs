@@ -32,8 +32,7 @@ namespace TormeNex.Tests
 
         private static float Flow(Rig rig, byte slave)
         {
-            ushort[] words = { rig.Holding(4015, slave), rig.Holding(4016, slave) };
-            return BitConverter.ToSingle(new[] { (byte)words[0], (byte)(words[0] >> 8), (byte)words[1], (byte)(words[1] >> 8) }, 0);
+            return Rig.Float(rig.Holding(4015, slave), rig.Holding(4016, slave));
         }
 
         private static bool Running(Rig rig)

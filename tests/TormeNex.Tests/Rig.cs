@@ -54,8 +54,24 @@ namespace TormeNex.Tests
         /// <summary>Clicks a control as a user does, through its Click event.</summary>
         public static void Click(Control control)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(control, new object[] { EventArgs.Empty });
+            Raise(control, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>Raises a control's event through its protected On... method, as its window does.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { e });
+        }
+
+        public string[] History()
+        {
+            return Find<ListBox>("listBox_Info").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+        }
+
+        public static float Float(ushort low, ushort high)
+        {
+            return BitConverter.ToSingle(new[] { (byte)low, (byte)(low >> 8), (byte)high, (byte)(high >> 8) }, 0);
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,7 +10,7 @@ namespace TormeNex.Tests
         {
             using (Rig rig = new Rig("Basic", "S", "1", "BT100S"))
             {
-                string[] history = rig.Find<ListBox>("listBox_Info").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                string[] history = rig.History();
                 Assert.Contains(history, line => line.StartsWith("Company Information：Stand-in"));
                 Assert.Contains(history, line => line.StartsWith("Pump Model：BT100S"));
                 Assert.Equal(1500, rig.Find<TrackBar>("trackBar_Sudu_S").Maximum);
