@@ -198,7 +198,7 @@ namespace TormeNex
             // resets the running total to 0.
             float a = 0;
             ushort[] input = convert_FloatToUshort(a);
-            maWrMuRe(SlaveAddress, 4802, input, 1);//累计液量
+            maWrMuRe(SlaveAddress, 4802, input, 0);//累计液量
         }
         //注射器模式：通讯波特率确认按钮点击事件
         void button_Baud_T_Click(object sender, EventArgs e)
