@@ -6,16 +6,11 @@ namespace TormeNex.Tests
 {
     public class AdvancedLTests
     {
-        private static void Press(Rig rig, string button)
-        {
-            rig.Find<Button>(button).PerformClick();
-        }
-
         private static void AddPump(Rig rig, int model, int tube)
         {
             rig.Find<ComboBox>("comboBox_SheBeiXingHao_L_Advanced").SelectedIndex = model;
             rig.Find<ComboBox>("comboBox_GuanHao_L_Advanced").SelectedIndex = tube;
-            Press(rig, "button_TianJiaSheBei_L_Advanced");
+            rig.Press("button_TianJiaSheBei_L_Advanced");
         }
 
         // Adds a step on the pump at pumpIndex: direction, run or stop, seconds, flow and unit index.
@@ -27,7 +22,7 @@ namespace TormeNex.Tests
             rig.Form.ChangeValue_Miao_L_Advaced(seconds);
             rig.Find<ComboBox>("comboBox_LiuLiangDanWei_L_Advaced").SelectedIndex = unit;
             rig.Form.ChangeValue_LiuLiang_L_Advanced(flow);
-            Press(rig, "button_AddState_L_Advanced");
+            rig.Press("button_AddState_L_Advanced");
         }
 
         private static float Flow(Rig rig, byte slave)
@@ -75,7 +70,7 @@ namespace TormeNex.Tests
                 Assert.Equal("微升/分", steps.Rows[1].Cells["单位"].Value.ToString());
 
                 pumps.SelectedIndex = 0;
-                Press(rig, "button_ShanChuSheBei_L_Advanced");
+                rig.Press("button_ShanChuSheBei_L_Advanced");
                 Assert.Equal(1, rig.Find<DataGridView>("dataGridView_Devices_L_Advanced").Rows.Count);
                 Assert.Equal(1, steps.Rows.Count);
                 Assert.Equal("2", steps.Rows[0].Cells["泵号"].Value.ToString());
@@ -89,35 +84,35 @@ namespace TormeNex.Tests
             using (Rig rig = new Rig("Advanced", "L", "1", "BT100L"))
             {
                 rig.Find<GroupBox>("groupBox_TianJiaSheBeiZhuangTai_L_Advanced").Enabled = true;
-                Assert.Equal("当前没有可用设备！", Rig.Message(() => Press(rig, "button_AddState_L_Advanced")));
+                Assert.Equal("当前没有可用设备！", Rig.Message(() => rig.Press("button_AddState_L_Advanced")));
                 AddPump(rig, 0, 3);
                 rig.Form.ChangeValue_Miao_L_Advaced("0");
-                Assert.Equal("时间不能为0秒！", Rig.Message(() => Press(rig, "button_AddState_L_Advanced")));
+                Assert.Equal("时间不能为0秒！", Rig.Message(() => rig.Press("button_AddState_L_Advanced")));
                 AddStep(rig, 0, true, true, "1", "100", 0);
                 AddStep(rig, 0, true, true, "1", "200", 0);
                 DataGridView steps = rig.Find<DataGridView>("dataGridView_ZhuangTai_L_Advanced");
                 steps.ClearSelection();
-                Assert.Equal("没有选中任何行！", Rig.Message(() => Press(rig, "button_DelState_L_Advanced")));
+                Assert.Equal("没有选中任何行！", Rig.Message(() => rig.Press("button_DelState_L_Advanced")));
                 steps.Rows[0].Selected = true;
-                Press(rig, "button_DelState_L_Advanced");
+                rig.Press("button_DelState_L_Advanced");
                 Assert.Equal(1, steps.Rows.Count);
                 Assert.Equal("200", steps.Rows[0].Cells["流量"].Value.ToString());
                 AddStep(rig, 0, true, true, "1", "300", 0);
                 Assert.Equal("300", steps.Rows[1].Cells["流量"].Value.ToString());
 
-                Press(rig, "button_RunScheme_L_Advanced");
-                Assert.Equal("方案正在运行！", Rig.Message(() => Press(rig, "button_RunScheme_L_Advanced")));
-                Assert.Equal("请停止当前方案后执行此操作！", Rig.Message(() => Press(rig, "button_ClearAllState_L_Advanced")));
-                Press(rig, "button_StopScheme_L_Advanced");
+                rig.Press("button_RunScheme_L_Advanced");
+                Assert.Equal("方案正在运行！", Rig.Message(() => rig.Press("button_RunScheme_L_Advanced")));
+                Assert.Equal("请停止当前方案后执行此操作！", Rig.Message(() => rig.Press("button_ClearAllState_L_Advanced")));
+                rig.Press("button_StopScheme_L_Advanced");
 
-                Press(rig, "button_ClearAllState_L_Advanced");
+                rig.Press("button_ClearAllState_L_Advanced");
                 Assert.Equal(0, steps.Rows.Count);
-                Assert.Equal("没有数据！", Rig.Message(() => Press(rig, "button_ClearAllState_L_Advanced")));
+                Assert.Equal("没有数据！", Rig.Message(() => rig.Press("button_ClearAllState_L_Advanced")));
                 for (int i = 0; i < 30; i++)
                 {
                     AddStep(rig, 0, true, true, "1", "100", 0);
                 }
-                Assert.Equal("已达到最大可添加状态数！", Rig.Message(() => Press(rig, "button_AddState_L_Advanced")));
+                Assert.Equal("已达到最大可添加状态数！", Rig.Message(() => rig.Press("button_AddState_L_Advanced")));
                 Assert.Equal(30, steps.Rows.Count);
             }
         }
@@ -132,7 +127,7 @@ namespace TormeNex.Tests
                 AddStep(rig, 0, true, true, "1", "2.5", 1);
                 AddStep(rig, 1, false, true, "1", "250", 0);
                 rig.Find<ComboBox>("comboBox_EndSet_L_Advanced").SelectedIndex = 1;
-                Press(rig, "button_RunScheme_L_Advanced");
+                rig.Press("button_RunScheme_L_Advanced");
                 Assert.True(Rig.WaitUntil(() => rig.Holding(4126, 2) == 1, 5));
                 Assert.Equal(new ushort[] { 2, 1, 1 }, new[] { rig.Holding(4022, 1), rig.Holding(4126, 1), rig.Holding(4023, 1) });
                 Assert.Equal(2.5f, Flow(rig, 1));
@@ -148,18 +143,18 @@ namespace TormeNex.Tests
         {
             using (Rig rig = new Rig("Advanced", "L", "1", "BT100L"))
             {
-                Assert.Equal("没有方案在运行！", Rig.Message(() => Press(rig, "button_StopScheme_L_Advanced")));
-                Assert.Equal("没有方案在运行！", Rig.Message(() => Press(rig, "button_StopSchemeDevices_L_Advanced")));
+                Assert.Equal("没有方案在运行！", Rig.Message(() => rig.Press("button_StopScheme_L_Advanced")));
+                Assert.Equal("没有方案在运行！", Rig.Message(() => rig.Press("button_StopSchemeDevices_L_Advanced")));
                 AddPump(rig, 0, 3);
                 AddStep(rig, 0, true, true, "5", "100", 0);
-                Press(rig, "button_RunScheme_L_Advanced");
+                rig.Press("button_RunScheme_L_Advanced");
                 Assert.True(Rig.WaitUntil(() => rig.Holding(4126) == 1, 5));
-                Press(rig, "button_StopScheme_L_Advanced");
+                rig.Press("button_StopScheme_L_Advanced");
                 Assert.False(Running(rig));
                 Assert.Equal(1, rig.Holding(4126));
 
-                Press(rig, "button_RunScheme_L_Advanced");
-                Press(rig, "button_StopSchemeDevices_L_Advanced");
+                rig.Press("button_RunScheme_L_Advanced");
+                rig.Press("button_StopSchemeDevices_L_Advanced");
                 Assert.False(Running(rig));
                 Assert.Equal(0, rig.Holding(4126));
             }
@@ -174,17 +169,17 @@ namespace TormeNex.Tests
                 AddStep(rig, 0, true, true, "1", "100", 0);
                 AddStep(rig, 0, true, false, "1", "200", 0);
                 rig.Find<ComboBox>("comboBox_EndSet_L_Advanced").SelectedIndex = 0;
-                Press(rig, "button_RunScheme_L_Advanced");
+                rig.Press("button_RunScheme_L_Advanced");
                 Assert.True(Rig.WaitUntil(() => Flow(rig, 1) == 200f, 5));
                 Assert.True(Rig.WaitUntil(() => Flow(rig, 1) == 100f, 5));
-                Press(rig, "button_StopScheme_L_Advanced");
+                rig.Press("button_StopScheme_L_Advanced");
 
                 rig.Find<ComboBox>("comboBox_EndSet_L_Advanced").SelectedIndex = 2;
-                Press(rig, "button_RunScheme_L_Advanced");
+                rig.Press("button_RunScheme_L_Advanced");
                 Assert.True(Rig.WaitUntil(() => Flow(rig, 1) == 200f, 5));
                 Assert.False(Rig.WaitUntil(() => Flow(rig, 1) == 100f, 2.5));
                 Assert.Equal(0, rig.Holding(4126));
-                Assert.Equal("没有方案在运行！", Rig.Message(() => Press(rig, "button_StopScheme_L_Advanced")));
+                Assert.Equal("没有方案在运行！", Rig.Message(() => rig.Press("button_StopScheme_L_Advanced")));
             }
         }
     }

@@ -5,11 +5,6 @@ namespace TormeNex.Tests
 {
     public class AdvancedSTests
     {
-        private static void Press(Rig rig, string button)
-        {
-            rig.Find<Button>(button).PerformClick();
-        }
-
         // Adds a step on the pump at pumpIndex: direction, run or stop, seconds and speed.
         private static void AddStep(Rig rig, int pumpIndex, bool clockwise, bool run, string seconds, string speed)
         {
@@ -18,7 +13,7 @@ namespace TormeNex.Tests
             rig.Find<RadioButton>(run ? "radioButton_Run_S_Advanced" : "radioButton_Stop_S_Advanced").Checked = true;
             rig.Form.ChangeValue_Miao_S_Advaced(seconds);
             rig.Form.ChangeValue_ZhuanSu_S_Advanced(speed);
-            Press(rig, "button_AddState_S_Advanced");
+            rig.Press("button_AddState_S_Advanced");
         }
 
         private static bool Running(Rig rig)
@@ -45,9 +40,9 @@ namespace TormeNex.Tests
             using (Rig rig = new Rig("Advanced", "S", "1", "BT100S"))
             {
                 rig.Find<ComboBox>("comboBox_SheBeiXingHao_S_Advanced").SelectedIndex = 0;
-                Press(rig, "button_TianJiaSheBei_S_Advanced");
+                rig.Press("button_TianJiaSheBei_S_Advanced");
                 rig.Find<ComboBox>("comboBox_SheBeiXingHao_S_Advanced").SelectedIndex = 6;
-                Press(rig, "button_TianJiaSheBei_S_Advanced");
+                rig.Press("button_TianJiaSheBei_S_Advanced");
                 ComboBox pumps = rig.Find<ComboBox>("comboBox_BengHao_S_Advanced");
                 ComboBox limit = rig.Find<ComboBox>("comboBox_MaxSpeed_S_Advanced");
                 Assert.Equal("2", pumps.Text);
@@ -63,7 +58,7 @@ namespace TormeNex.Tests
                 Assert.Equal("200", steps.Rows[1].Cells["转速"].Value.ToString());
 
                 pumps.SelectedIndex = 0;
-                Press(rig, "button_ShanChuSheBei_S_Advanced");
+                rig.Press("button_ShanChuSheBei_S_Advanced");
                 Assert.Equal(1, rig.Find<DataGridView>("dataGridView_Devices_S_Advanced").Rows.Count);
                 Assert.Equal(1, steps.Rows.Count);
                 Assert.Equal("2", steps.Rows[0].Cells["泵号"].Value.ToString());
@@ -77,41 +72,41 @@ namespace TormeNex.Tests
             using (Rig rig = new Rig("Advanced", "S", "1", "BT100S"))
             {
                 rig.Find<GroupBox>("groupBox_TianJiaSheBeiZhuangTai_S_Advanced").Enabled = true;
-                Assert.Equal("There is currently no device available！", Rig.Message(() => Press(rig, "button_AddState_S_Advanced")));
-                Press(rig, "button_TianJiaSheBei_S_Advanced");
-                Press(rig, "button_TianJiaSheBei_S_Advanced");
+                Assert.Equal("There is currently no device available！", Rig.Message(() => rig.Press("button_AddState_S_Advanced")));
+                rig.Press("button_TianJiaSheBei_S_Advanced");
+                rig.Press("button_TianJiaSheBei_S_Advanced");
                 DataGridView steps = rig.Find<DataGridView>("dataGridView_ZhuangTai_S_Advanced");
                 rig.Form.ChangeValue_Miao_S_Advaced("0");
-                Assert.Equal("Time cannot be 0 seconds！", Rig.Message(() => Press(rig, "button_AddState_S_Advanced")));
+                Assert.Equal("Time cannot be 0 seconds！", Rig.Message(() => rig.Press("button_AddState_S_Advanced")));
 
                 AddStep(rig, 0, true, true, "1", "10");
                 AddStep(rig, 1, true, true, "2", "20");
                 steps.ClearSelection();
-                Assert.Equal("No row selected！", Rig.Message(() => Press(rig, "button_DelState_S_Advanced")));
+                Assert.Equal("No row selected！", Rig.Message(() => rig.Press("button_DelState_S_Advanced")));
                 steps.Rows[1].Selected = true;
                 rig.Form.ChangeValue_ZhuanSu_S_Advanced("15");
-                Press(rig, "button_InsertState_S_Advanced");
+                rig.Press("button_InsertState_S_Advanced");
                 Assert.Equal(new[] { "10", "15", "20" }, new[] { Speed(steps, 0), Speed(steps, 1), Speed(steps, 2) });
                 steps.ClearSelection();
                 steps.Rows[0].Selected = true;
-                Press(rig, "button_DelState_S_Advanced");
+                rig.Press("button_DelState_S_Advanced");
                 Assert.Equal(new[] { "15", "20" }, new[] { Speed(steps, 0), Speed(steps, 1) });
                 AddStep(rig, 0, true, true, "1", "30");
                 Assert.Equal("30", Speed(steps, 2));
 
-                Press(rig, "button_RunScheme_S_Advanced");
-                Assert.Equal("The program is running！", Rig.Message(() => Press(rig, "button_RunScheme_S_Advanced")));
-                Assert.Equal("Please stop the current scenario and perform this operation！", Rig.Message(() => Press(rig, "button_ClearAllState_S_Advanced")));
-                Press(rig, "button_StopScheme_S_Advanced");
+                rig.Press("button_RunScheme_S_Advanced");
+                Assert.Equal("The program is running！", Rig.Message(() => rig.Press("button_RunScheme_S_Advanced")));
+                Assert.Equal("Please stop the current scenario and perform this operation！", Rig.Message(() => rig.Press("button_ClearAllState_S_Advanced")));
+                rig.Press("button_StopScheme_S_Advanced");
 
-                Press(rig, "button_ClearAllState_S_Advanced");
+                rig.Press("button_ClearAllState_S_Advanced");
                 Assert.Equal(0, steps.Rows.Count);
-                Assert.Equal("Data is empty！", Rig.Message(() => Press(rig, "button_ClearAllState_S_Advanced")));
+                Assert.Equal("Data is empty！", Rig.Message(() => rig.Press("button_ClearAllState_S_Advanced")));
                 for (int i = 0; i < 20; i++)
                 {
                     AddStep(rig, 0, true, true, "1", "10");
                 }
-                Assert.Equal("The maximum number of addable states has been reached！", Rig.Message(() => Press(rig, "button_AddState_S_Advanced")));
+                Assert.Equal("The maximum number of addable states has been reached！", Rig.Message(() => rig.Press("button_AddState_S_Advanced")));
                 Assert.Equal(20, steps.Rows.Count);
             }
         }
@@ -126,12 +121,12 @@ namespace TormeNex.Tests
         {
             using (Rig rig = new Rig("Advanced", "S", "1", "BT100S"))
             {
-                Press(rig, "button_TianJiaSheBei_S_Advanced");
-                Press(rig, "button_TianJiaSheBei_S_Advanced");
+                rig.Press("button_TianJiaSheBei_S_Advanced");
+                rig.Press("button_TianJiaSheBei_S_Advanced");
                 AddStep(rig, 0, true, true, "1", "12.5");
                 AddStep(rig, 1, false, true, "1", "30");
                 rig.Find<ComboBox>("comboBox_EndSet_S_Advanced").SelectedIndex = 1;
-                Press(rig, "button_RunScheme_S_Advanced");
+                rig.Press("button_RunScheme_S_Advanced");
                 Assert.True(Rig.WaitUntil(() => rig.Holding(0x0C1E, 2) == 1, 5));
                 Assert.Equal(new ushort[] { 125, 1, 1 }, new[] { rig.Holding(0x0C1C, 1), rig.Holding(0x0C1D, 1), rig.Holding(0x0C1E, 1) });
                 Assert.Equal(new ushort[] { 300, 0 }, new[] { rig.Holding(0x0C1C, 2), rig.Holding(0x0C1D, 2) });
@@ -145,18 +140,18 @@ namespace TormeNex.Tests
         {
             using (Rig rig = new Rig("Advanced", "S", "1", "BT100S"))
             {
-                Assert.Equal("No program in the run！", Rig.Message(() => Press(rig, "button_StopScheme_S_Advanced")));
-                Assert.Equal("No program in the run！", Rig.Message(() => Press(rig, "button_StopSchemeDevices_S_Advanced")));
-                Press(rig, "button_TianJiaSheBei_S_Advanced");
+                Assert.Equal("No program in the run！", Rig.Message(() => rig.Press("button_StopScheme_S_Advanced")));
+                Assert.Equal("No program in the run！", Rig.Message(() => rig.Press("button_StopSchemeDevices_S_Advanced")));
+                rig.Press("button_TianJiaSheBei_S_Advanced");
                 AddStep(rig, 0, true, true, "5", "10");
-                Press(rig, "button_RunScheme_S_Advanced");
+                rig.Press("button_RunScheme_S_Advanced");
                 Assert.True(Rig.WaitUntil(() => rig.Holding(0x0C1E) == 1, 5));
-                Press(rig, "button_StopScheme_S_Advanced");
+                rig.Press("button_StopScheme_S_Advanced");
                 Assert.False(Running(rig));
                 Assert.Equal(1, rig.Holding(0x0C1E));
 
-                Press(rig, "button_RunScheme_S_Advanced");
-                Press(rig, "button_StopSchemeDevices_S_Advanced");
+                rig.Press("button_RunScheme_S_Advanced");
+                rig.Press("button_StopSchemeDevices_S_Advanced");
                 Assert.False(Running(rig));
                 Assert.Equal(0, rig.Holding(0x0C1E));
             }
@@ -167,21 +162,21 @@ namespace TormeNex.Tests
         {
             using (Rig rig = new Rig("Advanced", "S", "1", "BT100S"))
             {
-                Press(rig, "button_TianJiaSheBei_S_Advanced");
+                rig.Press("button_TianJiaSheBei_S_Advanced");
                 AddStep(rig, 0, true, true, "1", "10");
                 AddStep(rig, 0, true, false, "1", "20");
                 rig.Find<ComboBox>("comboBox_EndSet_S_Advanced").SelectedIndex = 0;
-                Press(rig, "button_RunScheme_S_Advanced");
+                rig.Press("button_RunScheme_S_Advanced");
                 Assert.True(Rig.WaitUntil(() => rig.Holding(0x0C1C) == 200, 5));
                 Assert.True(Rig.WaitUntil(() => rig.Holding(0x0C1C) == 100, 5));
-                Press(rig, "button_StopScheme_S_Advanced");
+                rig.Press("button_StopScheme_S_Advanced");
 
                 rig.Find<ComboBox>("comboBox_EndSet_S_Advanced").SelectedIndex = 2;
-                Press(rig, "button_RunScheme_S_Advanced");
+                rig.Press("button_RunScheme_S_Advanced");
                 Assert.True(Rig.WaitUntil(() => rig.Holding(0x0C1C) == 200, 5));
                 Assert.False(Rig.WaitUntil(() => rig.Holding(0x0C1C) == 100, 2.5));
                 Assert.Equal(0, rig.Holding(0x0C1E));
-                Assert.Equal("No program in the run！", Rig.Message(() => Press(rig, "button_StopScheme_S_Advanced")));
+                Assert.Equal("No program in the run！", Rig.Message(() => rig.Press("button_StopScheme_S_Advanced")));
             }
         }
     }

@@ -5,16 +5,6 @@ namespace TormeNex.Tests
 {
     public class BasicFTests
     {
-        private static void Press(Rig rig, string button)
-        {
-            rig.Find<Button>(button).PerformClick();
-        }
-
-        private static string Text(Rig rig, string textBox)
-        {
-            return rig.Find<TextBox>(textBox).Text;
-        }
-
         [Fact]
         public void StartShowsWhatThePumpHoldsInFlowModeAndGroupOne()
         {
@@ -23,11 +13,11 @@ namespace TormeNex.Tests
             {
                 Assert.True(rig.Find<RadioButton>("radioButton_Run_F").Checked);
                 Assert.True(rig.Find<RadioButton>("radioButton_CW_F").Checked);
-                Assert.Equal("12.5", Text(rig, "textBox_LiuLiangMoShi_LiuLiang_F"));
+                Assert.Equal("12.5", rig.Text("textBox_LiuLiangMoShi_LiuLiang_F"));
                 Assert.Equal(1, rig.Find<ComboBox>("comboBox_LiuLiangMoshi_LiuLiang_DanWei_F").SelectedIndex);
-                Assert.Equal("90", Text(rig, "textBox_HuiXiJiaoDu_F"));
-                Assert.Equal("30", Text(rig, "textBox_HuiXiZhuanSu_F"));
-                Assert.Equal("1.5", Text(rig, "textBox_XiShu_F"));
+                Assert.Equal("90", rig.Text("textBox_HuiXiJiaoDu_F"));
+                Assert.Equal("30", rig.Text("textBox_HuiXiZhuanSu_F"));
+                Assert.Equal("1.5", rig.Text("textBox_XiShu_F"));
                 Assert.Equal("3", rig.Find<ComboBox>("comboBox_SheZhiDiZhi_F").Text);
                 Assert.Equal(0, rig.Find<ComboBox>("comboBox_GongZuoMoShi_F").SelectedIndex);
                 Assert.Equal(0, rig.Find<ComboBox>("comboBox_ZuBie_F").SelectedIndex);
@@ -46,26 +36,26 @@ namespace TormeNex.Tests
                 rig.Find<RadioButton>("radioButton_CW_F").PerformClick();
                 Assert.Equal(1, rig.Holding(4023));
                 rig.Form.ChangeValue_HuiXiJiaoDu_F("800");
-                Press(rig, "button_HuiXiJiaoDu_F");
+                rig.Press("button_HuiXiJiaoDu_F");
                 Assert.Equal(720, rig.Holding(4027));
                 rig.Form.ChangeValue_HuiXiZhuanSu_F("20");
-                Press(rig, "button_HuiXiZhuanSu_F");
+                rig.Press("button_HuiXiZhuanSu_F");
                 Assert.Equal(20, rig.Holding(4012));
                 rig.Find<ComboBox>("comboBox_LiuLiangMoshi_LiuLiang_DanWei_F").SelectedIndex = 1;
                 rig.Form.ChangeValue_LiuLiang_F("7.5");
-                Press(rig, "button_LiuLiang_F");
+                rig.Press("button_LiuLiang_F");
                 Assert.Equal(2, rig.Holding(4022));
                 Assert.Equal(7.5f, Rig.Float(rig.Holding(4015), rig.Holding(4016)));
                 rig.Form.ChangeValue_XiShu_F("0");
-                Assert.Equal("The coefficient cannot be 0!！", Rig.Message(() => Press(rig, "button_XiShu_F")));
+                Assert.Equal("The coefficient cannot be 0!！", Rig.Message(() => rig.Press("button_XiShu_F")));
                 rig.Form.ChangeValue_XiShu_F("0.8");
-                Press(rig, "button_XiShu_F");
+                rig.Press("button_XiShu_F");
                 Assert.Equal(0.8f, Rig.Float(rig.Holding(4035), rig.Holding(4036)));
                 rig.Find<ComboBox>("comboBox_SheZhiDiZhi_F").SelectedIndex = 6;
-                Assert.StartsWith("Device address changed to7", Rig.Message(() => Press(rig, "button_SheZhiDiZhi_F")));
+                Assert.StartsWith("Device address changed to7", Rig.Message(() => rig.Press("button_SheZhiDiZhi_F")));
                 Assert.Equal(7, rig.Holding(4028));
                 rig.Find<ComboBox>("comboBox_Baud_F").SelectedIndex = 2;
-                Press(rig, "button_Baud_F");
+                rig.Press("button_Baud_F");
                 Assert.Equal(2, rig.Holding(4029));
 
                 rig.Find<RadioButton>("radioButton_Stop_F").PerformClick();
@@ -91,19 +81,19 @@ namespace TormeNex.Tests
                 mode.SelectedIndex = 1;
                 Assert.Equal(new ushort[] { 1, 0 }, new[] { rig.Holding(4017), rig.Holding(4126) });
                 Assert.True(rig.Find<GroupBox>("groupBox_LiuLiangFenPei_F").Visible);
-                Assert.Equal("3", Text(rig, "textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F"));
+                Assert.Equal("3", rig.Text("textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F"));
                 Assert.Equal(1, rig.Find<ComboBox>("comboBox_YeLiangFenPei_MeiCiShuChuYeLiang_DanWei_F").SelectedIndex);
-                Assert.Equal("4", Text(rig, "textBox_YeLiangFenPei_CiShu_F"));
+                Assert.Equal("4", rig.Text("textBox_YeLiangFenPei_CiShu_F"));
                 mode.SelectedIndex = 2;
                 Assert.Equal(2, rig.Holding(4017));
                 Assert.True(rig.Find<GroupBox>("groupBox_ShiJianFenPei_F").Visible);
-                Assert.Equal("2.5", Text(rig, "textBox_ShiJianFenPei_MeiCiYunXingShiJian_F"));
-                Assert.Equal("7", Text(rig, "textBox_ShiJianFenPei_YunXingCiShu_F"));
+                Assert.Equal("2.5", rig.Text("textBox_ShiJianFenPei_MeiCiYunXingShiJian_F"));
+                Assert.Equal("7", rig.Text("textBox_ShiJianFenPei_YunXingCiShu_F"));
                 mode.SelectedIndex = 3;
                 Assert.Equal(3, rig.Holding(4017));
                 Assert.True(rig.Find<GroupBox>("groupBox_FuZhiFenPei_F").Visible);
-                Assert.Equal("3", Text(rig, "textBox_FuZhiFenPei_ZongYeLiang_F"));
-                Assert.Equal("3", Text(rig, "textBox_FuZhiFenPei_JianGeShiJian_F"));
+                Assert.Equal("3", rig.Text("textBox_FuZhiFenPei_ZongYeLiang_F"));
+                Assert.Equal("3", rig.Text("textBox_FuZhiFenPei_JianGeShiJian_F"));
                 mode.SelectedIndex = 0;
                 Assert.Equal(0, rig.Holding(4017));
                 Assert.True(rig.Find<GroupBox>("groupBox_LiuLiangMoShi_F").Visible);
@@ -126,7 +116,7 @@ namespace TormeNex.Tests
                 rig.Find<ComboBox>("comboBox_YeLiangFenPei_LiuLiang_DanWei_F").SelectedIndex = 2;
                 rig.Form.ChangeValueYeLiangFenPei_ShiJian("1.5");
                 rig.Form.ChangeValueYeLiangFenPei_CiShu("4.7");
-                Press(rig, "button_YeLiangFenPei_F");
+                rig.Press("button_YeLiangFenPei_F");
                 int a = 4128 + 8 * 2;
                 Assert.Equal(12.5f, Rig.Float(rig.Holding(a), rig.Holding(a + 1)));
                 Assert.Equal(3f, Rig.Float(rig.Holding(a + 2), rig.Holding(a + 3)));
@@ -134,9 +124,9 @@ namespace TormeNex.Tests
 
                 mode.SelectedIndex = 2;
                 rig.Form.ChangeValueShiJianFenPei_MeiCiYunXingShiJian("2.25");
-                Press(rig, "button_ShiJianFenPei_MeiCiYunXingShiJian_F");
+                rig.Press("button_ShiJianFenPei_MeiCiYunXingShiJian_F");
                 rig.Form.ChangeValueShiJianFenPei_JianGeShiJian("0.5");
-                Press(rig, "button_ShiJianFenPei_JianGeShiJian_F");
+                rig.Press("button_ShiJianFenPei_JianGeShiJian_F");
                 int b = 4168 + 6 * 2;
                 Assert.Equal(new ushort[] { 225, 5 }, new[] { rig.Holding(b + 2), rig.Holding(b + 3) });
 
@@ -145,18 +135,18 @@ namespace TormeNex.Tests
                 rig.Form.ChangeValue_FuZhiFenPei_LiuLiang_F("5");
                 rig.Form.ChangeValue_FuZhiFenPei_JianGeShiJian_F("2");
                 rig.Form.ChangeValue_FuZhiFenPei_YunXingCiShu_F("6");
-                Press(rig, "button_FuZhiFenPei_F");
+                rig.Press("button_FuZhiFenPei_F");
                 int c = 4198 + 8 * 2;
                 Assert.Equal(50f, Rig.Float(rig.Holding(c + 2), rig.Holding(c + 3)));
                 Assert.Equal(new ushort[] { 20, 6 }, new[] { rig.Holding(c + 4), rig.Holding(c + 5) });
 
                 mode.SelectedIndex = 1;
                 group.SelectedIndex = 0;
-                Assert.Equal("0", Text(rig, "textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F"));
+                Assert.Equal("0", rig.Text("textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F"));
                 group.SelectedIndex = 2;
-                Assert.Equal("3", Text(rig, "textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F"));
-                Assert.Equal("1.5", Text(rig, "textBox_YeLiangFenPei_JianGeShiJian_F"));
-                Assert.Equal("4", Text(rig, "textBox_YeLiangFenPei_CiShu_F"));
+                Assert.Equal("3", rig.Text("textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F"));
+                Assert.Equal("1.5", rig.Text("textBox_YeLiangFenPei_JianGeShiJian_F"));
+                Assert.Equal("4", rig.Text("textBox_YeLiangFenPei_CiShu_F"));
             }
         }
 
@@ -166,9 +156,9 @@ namespace TormeNex.Tests
             using (Rig rig = new Rig("Basic", "F", "1", "BT100F"))
             {
                 rig.Find<ComboBox>("comboBox_GongZuoMoShi_F").SelectedIndex = 1;
-                Press(rig, "button_Run_F");
+                rig.Press("button_Run_F");
                 Assert.Equal(1, rig.Holding(4025));
-                Press(rig, "button_Stop_F");
+                rig.Press("button_Stop_F");
                 Assert.Equal(0, rig.Holding(4025));
             }
         }

@@ -5,11 +5,6 @@ namespace TormeNex.Tests
 {
     public class BasicLTests
     {
-        private static void Press(Rig rig, string button)
-        {
-            rig.Find<Button>(button).PerformClick();
-        }
-
         [Fact]
         public void StartShowsWhatThePumpHoldsInChinese()
         {
@@ -55,13 +50,13 @@ namespace TormeNex.Tests
             using (Rig rig = new Rig("Basic", "L", "1", "BT100L"))
             {
                 rig.Form.ChangeValue_HuiXiJiaoDu("800");
-                Press(rig, "button_HuiXiJiaoDu_L");
+                rig.Press("button_HuiXiJiaoDu_L");
                 Assert.Equal(720, rig.Holding(4027));
                 rig.Form.ChangeValue_HuiXiZhuanSu("200");
-                Press(rig, "button_HuiXiZhuanSu_L");
+                rig.Press("button_HuiXiZhuanSu_L");
                 Assert.Equal(150, rig.Holding(4012));
                 rig.Form.ChangeValue_HuiXiZhuanSu("0");
-                Press(rig, "button_HuiXiZhuanSu_L");
+                rig.Press("button_HuiXiZhuanSu_L");
                 Assert.Equal(1, rig.Holding(4012));
             }
         }
@@ -73,13 +68,13 @@ namespace TormeNex.Tests
             {
                 rig.Find<ComboBox>("comboBox_LiuLiangMoshi_LiuLiang_DanWei_L").SelectedIndex = 2;
                 rig.Form.ChangeValue_LiuLiang_L("2.5");
-                Press(rig, "button_LiuLiang_L");
+                rig.Press("button_LiuLiang_L");
                 Assert.Equal(3, rig.Holding(4022));
                 Assert.Equal(2.5f, Rig.Float(rig.Holding(4015), rig.Holding(4016)));
                 Assert.Equal("L/Min", rig.Find<ComboBox>("comboBox_LiuLiangMoshi_LiuLiang_DanWei_L").Text);
 
                 rig.Form.ChangeValue_LiuLiang_L("0");
-                Assert.Equal("Cannot enter 0！", Rig.Message(() => Press(rig, "button_LiuLiang_L")));
+                Assert.Equal("Cannot enter 0！", Rig.Message(() => rig.Press("button_LiuLiang_L")));
                 Assert.Equal(2.5f, Rig.Float(rig.Holding(4015), rig.Holding(4016)));
             }
         }
@@ -90,12 +85,12 @@ namespace TormeNex.Tests
             using (Rig rig = new Rig("Basic", "L", "1", "BT100L", "H4800=7", "H4801=8", "H4802=5", "H4803=6",
                 "H4021=1", "I1000=42", "I2804=3", "H4036=16320"))
             {
-                Press(rig, "button_QingKongLeiJiYeLiang_L");
+                rig.Press("button_QingKongLeiJiYeLiang_L");
                 Assert.Equal(new ushort[] { 0, 0, 7, 8 }, new[] { rig.Holding(4802), rig.Holding(4803), rig.Holding(4800), rig.Holding(4801) });
-                Press(rig, "button_QingKongFenZhuangCiShu_L");
+                rig.Press("button_QingKongFenZhuangCiShu_L");
                 Assert.Equal(new ushort[] { 0, 0 }, new[] { rig.Holding(4800), rig.Holding(4801) });
 
-                Press(rig, "button_HuoQuSheBeiZhuangTai_L");
+                rig.Press("button_HuoQuSheBeiZhuangTai_L");
                 string[] history = rig.History();
                 Assert.Contains("Tube Model：14#", history);
                 Assert.Contains("MCU Temp：42℃", history);
@@ -110,16 +105,16 @@ namespace TormeNex.Tests
             using (Rig rig = new Rig("Basic", "L", "1", "BT100L"))
             {
                 rig.Form.ChangeValue_XiShu_L("0");
-                Assert.Equal("The coefficient cannot be 0！", Rig.Message(() => Press(rig, "button_XiShu_L")));
+                Assert.Equal("The coefficient cannot be 0！", Rig.Message(() => rig.Press("button_XiShu_L")));
                 rig.Form.ChangeValue_XiShu_L("2.5");
-                Press(rig, "button_XiShu_L");
+                rig.Press("button_XiShu_L");
                 Assert.Equal(2.5f, Rig.Float(rig.Holding(4035), rig.Holding(4036)));
 
                 rig.Find<ComboBox>("comboBox_SheZhiDiZhi_L").SelectedIndex = 4;
-                Assert.StartsWith("Device address changed to5", Rig.Message(() => Press(rig, "button_SheZhiDiZhi_L")));
+                Assert.StartsWith("Device address changed to5", Rig.Message(() => rig.Press("button_SheZhiDiZhi_L")));
                 Assert.Equal(5, rig.Holding(4028));
                 rig.Find<ComboBox>("comboBox_Baud_L").SelectedIndex = 3;
-                Press(rig, "button_Baud_L");
+                rig.Press("button_Baud_L");
                 Assert.Equal(3, rig.Holding(4029));
             }
         }

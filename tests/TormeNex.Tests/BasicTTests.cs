@@ -15,16 +15,6 @@ namespace TormeNex.Tests
             return new Rig("Basic", "T", "1", "TYD01", all);
         }
 
-        private static void Press(Rig rig, string button)
-        {
-            rig.Find<Button>(button).PerformClick();
-        }
-
-        private static string Text(Rig rig, string textBox)
-        {
-            return rig.Find<TextBox>(textBox).Text;
-        }
-
         [Fact]
         public void StartShowsTheModeGroupSyringeLimitsAndTheModesValues()
         {
@@ -33,11 +23,11 @@ namespace TormeNex.Tests
                 Assert.Equal(1, rig.Find<ComboBox>("comboBox_GongZuoMoShi_T").SelectedIndex);
                 Assert.Equal(2, rig.Find<ComboBox>("comboBox_ZuBie_T").SelectedIndex);
                 Assert.Equal(50, rig.Find<TrackBar>("trackBar_TuiLi_T").Value);
-                Assert.True(Convert.ToSingle(Text(rig, "textBox_ZuiDaLiuSu_T")) > Convert.ToSingle(Text(rig, "textBox_ZuiXiaoLiuSu_T")));
-                Assert.True(Convert.ToSingle(Text(rig, "textBox_ZuiXiaoLiuSu_T")) > 0);
-                Assert.Equal("3", Text(rig, "textBox_YeLiang_T"));
+                Assert.True(Convert.ToSingle(rig.Text("textBox_ZuiDaLiuSu_T")) > Convert.ToSingle(rig.Text("textBox_ZuiXiaoLiuSu_T")));
+                Assert.True(Convert.ToSingle(rig.Text("textBox_ZuiXiaoLiuSu_T")) > 0);
+                Assert.Equal("3", rig.Text("textBox_YeLiang_T"));
                 Assert.Equal(1, rig.Find<ComboBox>("comboBox_YeLiang_T").SelectedIndex);
-                Assert.Equal("12.5", Text(rig, "textBox_ChouQuLiuSu_T"));
+                Assert.Equal("12.5", rig.Text("textBox_ChouQuLiuSu_T"));
                 Assert.Equal(1, rig.Find<ComboBox>("comboBox_ChouQuLiuSu_T").SelectedIndex);
                 Assert.Contains("Pump Model：TYD01     ", rig.History());
             }
@@ -50,18 +40,18 @@ namespace TormeNex.Tests
             {
                 ComboBox mode = rig.Find<ComboBox>("comboBox_GongZuoMoShi_T");
                 ComboBox group = rig.Find<ComboBox>("comboBox_ZuBie_T");
-                Assert.Equal("3", Text(rig, "textBox_YeLiang_T"));
+                Assert.Equal("3", rig.Text("textBox_YeLiang_T"));
                 group.SelectedIndex = 2;
                 Assert.Equal(2, rig.Holding(4008));
-                Assert.Equal("12.5", Text(rig, "textBox_YeLiang_T"));
+                Assert.Equal("12.5", rig.Text("textBox_YeLiang_T"));
                 mode.SelectedIndex = 2;
                 Assert.Equal(2, rig.Holding(4017));
-                Assert.Equal("0", Text(rig, "textBox_YeLiang_T"));
+                Assert.Equal("0", rig.Text("textBox_YeLiang_T"));
                 mode.SelectedIndex = 3;
                 Assert.Equal(3, rig.Holding(4017));
                 group.SelectedIndex = 0;
                 mode.SelectedIndex = 2;
-                Assert.Equal("1.5", Text(rig, "textBox_ZhuRuLiuSu_T"));
+                Assert.Equal("1.5", rig.Text("textBox_ZhuRuLiuSu_T"));
                 mode.SelectedIndex = 4;
                 Assert.Equal(4, rig.Holding(4017));
                 Assert.True(rig.Find<Panel>("panel_FangXiang_T").Enabled);
@@ -73,15 +63,15 @@ namespace TormeNex.Tests
         {
             using (Rig rig = Start())
             {
-                float max = Convert.ToSingle(Text(rig, "textBox_ZuiDaLiuSu_T"));
-                float min = Convert.ToSingle(Text(rig, "textBox_ZuiXiaoLiuSu_T"));
+                float max = Convert.ToSingle(rig.Text("textBox_ZuiDaLiuSu_T"));
+                float min = Convert.ToSingle(rig.Text("textBox_ZuiXiaoLiuSu_T"));
                 ComboBox unit = rig.Find<ComboBox>("comboBox_ZhuRuLiuSu_T");
                 unit.SelectedIndex = 0;
                 rig.Form.ChangeValue_ZhuRuLiuSu_T("0.000001");
-                Assert.Equal(min.ToString(), Text(rig, "textBox_ZhuRuLiuSu_T"));
+                Assert.Equal(min.ToString(), rig.Text("textBox_ZhuRuLiuSu_T"));
                 unit.SelectedIndex = 0;
                 rig.Form.ChangeValue_ZhuRuLiuSu_T("1e12");
-                Assert.Equal((max / 1000).ToString(), Text(rig, "textBox_ZhuRuLiuSu_T"));
+                Assert.Equal((max / 1000).ToString(), rig.Text("textBox_ZhuRuLiuSu_T"));
                 Assert.Equal(1, unit.SelectedIndex);
 
                 rig.Find<ComboBox>("comboBox_GongZuoMoShi_T").SelectedIndex = 2;
@@ -92,7 +82,7 @@ namespace TormeNex.Tests
                 rig.Form.ChangeValue_ZhuRuLiuSu_T("2");
                 rig.Find<ComboBox>("comboBox_ChouQuLiuSu_T").SelectedIndex = 1;
                 rig.Form.ChangeValue_ChouQuLiuSu_T("3");
-                Press(rig, "button_Confirm_T");
+                rig.Press("button_Confirm_T");
                 int b = 4164 + 10;
                 Assert.Equal(4f, Rig.Float(rig.Holding(b), rig.Holding(b + 1)));
                 Assert.Equal(2f, Rig.Float(rig.Holding(b + 2), rig.Holding(b + 3)));
@@ -101,7 +91,7 @@ namespace TormeNex.Tests
 
                 rig.Find<ComboBox>("comboBox_GongZuoMoShi_T").SelectedIndex = 0;
                 rig.Form.ChangeValue_YeLiang_T("5");
-                Press(rig, "button_Confirm_T");
+                rig.Press("button_Confirm_T");
                 Assert.Equal(5f, Rig.Float(rig.Holding(4128 + 6), rig.Holding(4128 + 7)));
             }
         }
@@ -111,13 +101,13 @@ namespace TormeNex.Tests
         {
             using (Rig rig = Start())
             {
-                Press(rig, "button_Run_T");
+                rig.Press("button_Run_T");
                 Assert.Equal(1, rig.Holding(4025));
-                Press(rig, "button_Suspend_T");
+                rig.Press("button_Suspend_T");
                 Assert.Equal(1, rig.Holding(4024));
-                Press(rig, "button_Stop_T");
+                rig.Press("button_Stop_T");
                 Assert.Equal(0, rig.Holding(4025));
-                Press(rig, "button_Continue_T");
+                rig.Press("button_Continue_T");
                 Assert.Equal(1, rig.Holding(4025));
             }
         }
@@ -133,7 +123,7 @@ namespace TormeNex.Tests
                 rig.Find<ComboBox>("comboBox_BianSu_LiuSu_T").SelectedIndex = 1;
                 rig.Form.ChangeValue_BianSu_BuChang_T("5");
                 rig.Form.ChangeValue_BianSu_GuoChengShiJian_T("2");
-                Press(rig, "button_Run_T");
+                rig.Press("button_Run_T");
                 Assert.Equal(1, rig.Holding(4025));
                 Assert.Equal(1, rig.Holding(4022));
                 Assert.Equal(10f, Rig.Float(rig.Holding(4015), rig.Holding(4016)));

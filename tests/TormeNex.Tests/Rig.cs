@@ -51,6 +51,16 @@ namespace TormeNex.Tests
             return (T)Form.Controls.Find(name, true)[0];
         }
 
+        public void Press(string button)
+        {
+            Find<Button>(button).PerformClick();
+        }
+
+        public string Text(string textBox)
+        {
+            return Find<TextBox>(textBox).Text;
+        }
+
         /// <summary>Clicks a control as a user does, through its Click event.</summary>
         public static void Click(Control control)
         {
