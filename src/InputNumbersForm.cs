@@ -19,12 +19,6 @@ namespace TormeNex
         public InputNumbersForm()
         {
             InitializeComponent();
-            if (PortAndDeviceClass.Language == 0)
-            {
-                this.Text = "输入数值";
-                this.button_OK.Text = "确定";
-                this.button_Cancel.Text = "取消";
-            }
         }
 
         private void button_Number_Click(object sender, EventArgs e)

@@ -44,7 +44,7 @@ namespace PumpStandIn
             }
         }
 
-        public ushort[] Input(byte slave)
+        private ushort[] Input(byte slave)
         {
             lock (holding)
             {

@@ -87,8 +87,7 @@ namespace TormeNex.Tests
                 using (Rig rig = new Rig("Basic", "S", "1", "BT100S"))
                 {
                     LinkLabel link = rig.Find<LinkLabel>("linkLabel_DrabeFenWebset");
-                    typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                    Rig.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
                     for (int i = 0; i < 100 && !File.Exists(browser + ".opened"); i++)
                     {
                         Thread.Sleep(50);
