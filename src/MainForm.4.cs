@@ -511,6 +511,8 @@ namespace TormeNex
                                 index_using_S = 0;
                                 timerSender_S.Elapsed -= new System.Timers.ElapsedEventHandler(timerSenderHandle_S);
                                 timerSender_S.Enabled = false;                                
+                                groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Enabled = true;
+                                groupBox_Max_Advanced_S.Enabled = true;
                             }
                         }
                     }

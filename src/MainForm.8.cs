@@ -526,6 +526,9 @@ namespace TormeNex
 
                                 timerSender_L.Elapsed -= new System.Timers.ElapsedEventHandler(timerSenderHandle_L);
                                 timerSender_L.Enabled = false;
+
+                                groupBox_TianJiaSheBeiZhuangTai_L_Advanced.Enabled = true;
+                                groupBox_MaxMin_Advanced_L.Enabled = true;
                             }
 
                             #endregion

@@ -681,6 +681,8 @@ namespace TormeNex
             Configure(ConfigurationManager.AppSettings);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Mono ends the program on an exception that an event handler leaves; .NET shows it and goes on.
+            Application.ThreadException += delegate (object sender, System.Threading.ThreadExceptionEventArgs e) { MessageBox.Show(e.Exception.Message); };
             Application.Run(new MainForm());
         }
 

@@ -179,6 +179,8 @@ namespace TormeNex.Tests
                 Assert.True(Rig.WaitUntil(() => Flow(rig, 1) == 200f, 5));
                 Assert.False(Rig.WaitUntil(() => Flow(rig, 1) == 100f, 2.5));
                 Assert.Equal(0, rig.Holding(4126));
+                Assert.True(rig.Find<GroupBox>("groupBox_TianJiaSheBeiZhuangTai_L_Advanced").Enabled);
+                Assert.True(rig.Find<GroupBox>("groupBox_MaxMin_Advanced_L").Enabled);
                 Assert.Equal("没有方案在运行！", Rig.Message(() => rig.Press("button_StopScheme_L_Advanced")));
             }
         }

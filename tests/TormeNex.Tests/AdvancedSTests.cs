@@ -176,6 +176,8 @@ namespace TormeNex.Tests
                 Assert.True(Rig.WaitUntil(() => rig.Holding(0x0C1C) == 200, 5));
                 Assert.False(Rig.WaitUntil(() => rig.Holding(0x0C1C) == 100, 2.5));
                 Assert.Equal(0, rig.Holding(0x0C1E));
+                Assert.True(rig.Find<GroupBox>("groupBox_TianJiaSheBeiZhuangTai_S_Advanced").Enabled);
+                Assert.True(rig.Find<GroupBox>("groupBox_Max_Advanced_S").Enabled);
                 Assert.Equal("No program in the run！", Rig.Message(() => rig.Press("button_StopScheme_S_Advanced")));
             }
         }
