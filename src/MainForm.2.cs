@@ -494,7 +494,7 @@ namespace TormeNex
 
                 this.groupBox_QiTaSheZhi_F.Text = "其他设置";
                 this.button_QingKongLeiJiYeLiang_F.Text = "清空累计液量";
-                this.button_QingKongLeiJiYeLiang_F.Text = "获取设备状态";
+                this.button_HuoQuSheBeiZhuangTai_F.Text = "获取设备状态";
                 this.label_LiuLiangXiShu_F.Text = "流量系数";
                 this.label_SheZhiDiZhi_F.Text = "设置地址";
                 this.label_Baud_F.Text = "通讯波特率";
@@ -607,7 +607,7 @@ namespace TormeNex
 
                 this.groupBox_QiTaSheZhi_F.Text = "Others";
                 this.button_QingKongLeiJiYeLiang_F.Text = "Clear Total Volume";
-                this.button_QingKongLeiJiYeLiang_F.Text = "Clear Total Cycles";
+                this.button_QingKongFenZhuangCiShu_F.Text = "Clear Total Cycles";
                 this.label_LiuLiangXiShu_F.Text = "Coefficient";
                 this.label_SheZhiDiZhi_F.Text = "Address";
                 this.label_Baud_F.Text = "Baud rate";

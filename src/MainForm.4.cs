@@ -389,9 +389,10 @@ namespace TormeNex
         }                       
         private void InitTimer_S()
         {
-            // The 200 ms interval sets the resolution for both step timing and the exact-second
-            // match above.
+            // The 200 ms interval sets the resolution of the step timing below. Each tick is
+            // brought onto the window's thread, which owns the controls and the step tables.
             timerSender_S.Interval = 200;//有CMD3100 && RUN 3102 && 3101
+            timerSender_S.SynchronizingObject = this;
 
             timerSender_S.Enabled = true;
             // Enabled is set before the handler is attached, so a tick arriving in between finds
@@ -401,7 +402,7 @@ namespace TormeNex
 
         private void timerSenderHandle_S(object sender, ElapsedEventArgs e)
         {
-            // This runs on a System.Timers thread, not on the UI thread.
+            // This runs on the UI thread: InitTimer_S sets the timer's SynchronizingObject.
             label13.Text = "index_using_S =" + index_using_S.ToString() + "ds_S.Tables[S].Rows.Count ="+ds_S.Tables["S"].Rows.Count.ToString();
             if (index_using_S < ds_S.Tables["S"].Rows.Count)
             {
@@ -443,10 +444,9 @@ namespace TormeNex
                     // is hours, 1 is minutes and 2 is seconds.
                     string Time = dt_S.Rows[index_using_S]["时间"].ToString();
                     string[] Times = Time.Split(':');
-                    // Steps advance only when the elapsed time equals the stored h:m:s exactly, to
-                    // the second. ts_S is refreshed every 200 ms tick, so a tick has to land
-                    // inside that second. For "0:1:5" the step ends when ts_S reads 00:01:05.
-                    if (ts_S.Seconds == Convert.ToInt16(Times[2]) && ts_S.Minutes == Convert.ToInt16(Times[1]) && ts_S.Hours == Convert.ToInt16(Times[0]))
+                    // Steps advance on the first tick once the elapsed time reaches the stored
+                    // h:m:s. For "0:1:5" the step ends when ts_S reaches 00:01:05.
+                    if (ts_S >= new TimeSpan(Convert.ToInt16(Times[0]), Convert.ToInt16(Times[1]), Convert.ToInt16(Times[2])))
                     {
                         // The clock restarts before the next step's writes go out, so the time
                         // spent on the serial writes counts toward the new step.
@@ -562,8 +562,8 @@ namespace TormeNex
                 }
                 else
                 {
-                    // The timer starts before getPumpNumber_S runs. The first tick can therefore
-                    // come before the pump list is filled.
+                    // The timer starts before getPumpNumber_S runs. Its first tick waits for this
+                    // handler to end on the UI thread, so the pump list is filled by then.
                     InitTimer_S();
                     groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Enabled = false;
                     groupBox_Max_Advanced_S.Enabled = false;
@@ -609,6 +609,7 @@ namespace TormeNex
                 index_using_S = 0;
 
                 groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Enabled = true;
+                groupBox_Max_Advanced_S.Enabled = true;
                 if (PortAndDeviceClass.Language == 0)
                 {
                     UpdateHistory("方案停止运行！");

@@ -1064,9 +1064,9 @@ namespace TormeNex
 		{
 			UInt32 BianSu_ZongShiJian = Convert.ToUInt32(textBox_GuoChengShiJian_T.Text);
 			BianSu_CiShu_T++;
-			// The timer stops on the tick whose count equals the total. That tick still sends its
+			// The timer stops on the tick whose count reaches the total. That tick still sends its
 			// rate, so a total of 3 gives 3 writes.
-			if (BianSu_CiShu_T == BianSu_ZongShiJian)
+			if (BianSu_CiShu_T >= BianSu_ZongShiJian)
 			{
 				timer_BianSu_T.Enabled = false;
 			}

@@ -325,9 +325,10 @@ namespace TormeNex
         //注射器模式：测试模式页面的上一步点击事件
         void button_LiuLiangJiaoZheng_CeShiYeLiang_T_Click(object sender, EventArgs e)
         {
-            if (textBox_LiuLiangJiaoZheng_CeShiYeLiang_T.Text == "0")
+            if (Convert.ToSingle(textBox_LiuLiangJiaoZheng_CeShiYeLiang_T.Text) == 0)
             {
                 MessageBox.Show("测试液量不能为0！", "提示！", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
             }
             else
             {
@@ -348,15 +349,14 @@ namespace TormeNex
                 maWrSiRe(SlaveAddress, 4025, 1);//开始
                 MessageBox.Show("设备运行完毕后请称量测试液体！输入实际液量后点击修正！", "提示！", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            // The panels switch to step two even when the "0" check above rejected the input. In
-            // that case buShuF keeps its previous value.
+            // The panels switch to step two only when the zero check above let the input through.
             panel_Step1_T.Enabled = false;
             panel_Step2_T.Enabled = true;
         }
         //注射器模式：测试模式页面的修正点击事件
         void button_LiuLiangJiaoZheng_ShiJiYeLiang_T_Click(object sender, EventArgs e)
         {
-            if (textBox_LiuLiangJiaoZheng_ShiJiYeLiang_T.Text == "0")
+            if (Convert.ToSingle(textBox_LiuLiangJiaoZheng_ShiJiYeLiang_T.Text) == 0)
             {
                 MessageBox.Show("实际液量不能为0！", "提示！", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

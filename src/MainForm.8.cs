@@ -320,15 +320,17 @@ namespace TormeNex
         private void InitTimer_L()
         {
             timerSender_L.Interval = 200;
+            timerSender_L.SynchronizingObject = this;
             timerSender_L.Enabled = true;
             timerSender_L.Elapsed += new ElapsedEventHandler(timerSenderHandle_L);
 
         }
 
         /// <summary>
-        /// Runs every 200 ms on a thread-pool thread, not on the UI thread. While timeFlag_L is 0,
-        /// it sends the current step and starts timing it. After that it compares the elapsed time
-        /// with the step's h:m:s on each tick and moves to the next step when they match.
+        /// Runs every 200 ms on the UI thread (InitTimer_L sets the SynchronizingObject). While
+        /// timeFlag_L is 0, it sends the current step and starts timing it. After that it compares
+        /// the elapsed time with the step's h:m:s on each tick and moves to the next step once it
+        /// reaches it.
         /// </summary>
         private void timerSenderHandle_L(object sender, ElapsedEventArgs e)
         {
@@ -422,8 +424,8 @@ namespace TormeNex
                     string[] str_time_temp_L = time_temp_L.Split(':');
 
                     /************************时间一到，切换下一个状态**********************/
-                    if (ts_L.Seconds == Convert.ToInt16(str_time_temp_L[2]) && ts_L.Minutes == Convert.ToInt16(str_time_temp_L[1])
-                        && ts_L.Hours == Convert.ToInt16(str_time_temp_L[0]))
+                    if (ts_L >= new TimeSpan(Convert.ToInt16(str_time_temp_L[0]), Convert.ToInt16(str_time_temp_L[1]),
+                        Convert.ToInt16(str_time_temp_L[2])))
                     {
 
                         startTime_L = System.DateTime.Now;

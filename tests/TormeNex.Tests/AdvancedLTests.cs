@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -128,6 +129,9 @@ namespace TormeNex.Tests
                 AddStep(rig, 1, false, true, "1", "250", 0);
                 rig.Find<ComboBox>("comboBox_EndSet_L_Advanced").SelectedIndex = 1;
                 rig.Press("button_RunScheme_L_Advanced");
+                Assert.True(Rig.WaitUntil(() => rig.Holding(4126, 1) == 1, 5));
+                // The window is busy past the step's second, so its ticks come late.
+                Thread.Sleep(2500);
                 Assert.True(Rig.WaitUntil(() => rig.Holding(4126, 2) == 1, 5));
                 Assert.Equal(new ushort[] { 2, 1, 1 }, new[] { rig.Holding(4022, 1), rig.Holding(4126, 1), rig.Holding(4023, 1) });
                 Assert.Equal(2.5f, Flow(rig, 1));

@@ -1,3 +1,4 @@
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -127,6 +128,9 @@ namespace TormeNex.Tests
                 AddStep(rig, 1, false, true, "1", "30");
                 rig.Find<ComboBox>("comboBox_EndSet_S_Advanced").SelectedIndex = 1;
                 rig.Press("button_RunScheme_S_Advanced");
+                Assert.True(Rig.WaitUntil(() => rig.Holding(0x0C1E, 1) == 1, 5));
+                // The window is busy past the step's second, so its ticks come late.
+                Thread.Sleep(2500);
                 Assert.True(Rig.WaitUntil(() => rig.Holding(0x0C1E, 2) == 1, 5));
                 Assert.Equal(new ushort[] { 125, 1, 1 }, new[] { rig.Holding(0x0C1C, 1), rig.Holding(0x0C1D, 1), rig.Holding(0x0C1E, 1) });
                 Assert.Equal(new ushort[] { 300, 0 }, new[] { rig.Holding(0x0C1C, 2), rig.Holding(0x0C1D, 2) });

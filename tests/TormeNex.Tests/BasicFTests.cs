@@ -23,6 +23,18 @@ namespace TormeNex.Tests
                 Assert.Equal(0, rig.Find<ComboBox>("comboBox_ZuBie_F").SelectedIndex);
                 Assert.Equal(new ushort[] { 0, 0 }, new[] { rig.Holding(4017), rig.Holding(4008) });
                 Assert.Contains("Pump Model：BT100F    ", rig.History());
+                Assert.Equal("Clear Total Volume", rig.Find<Button>("button_QingKongLeiJiYeLiang_F").Text);
+                Assert.Equal("Clear Total Cycles", rig.Find<Button>("button_QingKongFenZhuangCiShu_F").Text);
+            }
+        }
+
+        [Fact]
+        public void ChineseCaptionsOfTheTotalsAndStateButtons()
+        {
+            using (Rig rig = new Rig("Basic", "F", "0", "BT100F"))
+            {
+                Assert.Equal("清空累计液量", rig.Find<Button>("button_QingKongLeiJiYeLiang_F").Text);
+                Assert.Equal("获取设备状态", rig.Find<Button>("button_HuoQuSheBeiZhuangTai_F").Text);
             }
         }
 

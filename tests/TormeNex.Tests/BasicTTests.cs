@@ -130,6 +130,29 @@ namespace TormeNex.Tests
                 Assert.True(Rig.WaitUntil(() => Rig.Float(rig.Holding(4015), rig.Holding(4016)) == 15f, 3));
                 Assert.True(Rig.WaitUntil(() => Rig.Float(rig.Holding(4015), rig.Holding(4016)) == 20f, 3));
                 Assert.False(Rig.WaitUntil(() => Rig.Float(rig.Holding(4015), rig.Holding(4016)) != 20f, 1.5));
+
+                rig.Form.ChangeValue_BianSu_GuoChengShiJian_T("0");
+                rig.Press("button_Run_T");
+                Assert.True(Rig.WaitUntil(() => Rig.Float(rig.Holding(4015), rig.Holding(4016)) == 15f, 3));
+                Assert.False(Rig.WaitUntil(() => Rig.Float(rig.Holding(4015), rig.Holding(4016)) != 15f, 1.5));
+            }
+        }
+
+        [Fact]
+        public void CalibrationRunsTheTestVolumeAndDividesTheCoefficientByTheActualVolume()
+        {
+            using (Rig rig = Start("H4036=16256"))
+            {
+                rig.Form.ChangeValue_LiuLiangJiaoZheng_CeShiYeLiang_T("0");
+                Assert.Equal("测试液量不能为0！", Rig.Message(() => rig.Press("button_LiuLiangJiaoZheng_CeShiYeLiang_T")));
+                Assert.True(rig.Find<Panel>("panel_Step1_T").Enabled);
+                rig.Form.ChangeValue_LiuLiangJiaoZheng_CeShiYeLiang_T("2");
+                Rig.Message(() => rig.Press("button_LiuLiangJiaoZheng_CeShiYeLiang_T"));
+                Assert.Equal(1, rig.Holding(4025));
+                Assert.False(rig.Find<Panel>("panel_Step1_T").Enabled);
+                rig.Form.ChangeValue_LiuLiangJiaoZheng_ShiJiYeLiang_T("4");
+                rig.Press("button_LiuLiangJiaoZheng_ShiJiYeLiang_T");
+                Assert.Equal(0.5f, Rig.Float(rig.Holding(4035), rig.Holding(4036)));
             }
         }
 
