@@ -927,10 +927,10 @@ namespace TormeNex
             // button_TianJiaSheBei_S_Advanced
             //
             this.button_TianJiaSheBei_S_Advanced.Location = new System.Drawing.Point(15, 180);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeComponent_AdvancedSAndL();
+            InitializeComponent_AdvancedLAndF();
+            InitializeComponent_FAndT();
+            InitializeComponent_TOthersAndForm();
         }
     }
 }

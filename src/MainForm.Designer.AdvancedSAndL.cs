@@ -15,7 +15,7 @@ namespace TormeNex
         /// Builds the advanced add-device panels and both L-series tabs; panel order follows
         /// Location, not Add order.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponent_AdvancedSAndL()
         {
             #region 楂樼骇椤甸潰 娣诲姞璁惧
             //璁惧鍨嬪彿

@@ -18,7 +18,7 @@ namespace TormeNex
         /// Must run last, since its ResumeLayout and EndInit calls close layout suspension for all
         /// controls.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeComponent_TOthersAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.groupBox_QiTaSheZhi_T.Controls.Add(this.trackBar_TuiLi_T);

@@ -2,7 +2,7 @@ namespace TormeNex
 {
     partial class MainForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeComponent_FAndT()
         {
             this.comboBox_FuZhiFenPei_LiuLiang_DanWei_F.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_FuZhiFenPei_LiuLiang_DanWei_F.FormattingEnabled = true;

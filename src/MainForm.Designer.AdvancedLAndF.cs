@@ -12,7 +12,7 @@ namespace TormeNex
     {
         /**********************************************************************************************/
         //界面设计
-        private void InitializeComponentPart3()
+        private void InitializeComponent_AdvancedLAndF()
         {
             // 
             // label_Fen_L_Advaced
