@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Management;
-using Modbus.Device;        //Modbus涓婚〉闈㈠紩鐢ㄦā鍧楀紑濮
+using Modbus.Device;        //Modbus主页面引用模块开始
 namespace TormeNex
 {
     /// <summary>
@@ -17,8 +17,8 @@ namespace TormeNex
         /// </summary>
         private void InitializeComponent_AdvancedSAndL()
         {
-            #region 楂樼骇椤甸潰 娣诲姞璁惧
-            //璁惧鍨嬪彿
+            #region 高级页面 添加设备
+            //设备型号
             this.button_TianJiaSheBei_S_Advanced.Name = "button_TianJiaSheBei_S_Advanced";
             this.button_TianJiaSheBei_S_Advanced.Size = new System.Drawing.Size(70, 23);
             this.button_TianJiaSheBei_S_Advanced.TabIndex = 75;
@@ -33,12 +33,12 @@ namespace TormeNex
             this.label_SheBeiXingHao_S_Advanced.TabIndex = 75;
             this.label_SheBeiXingHao_S_Advanced.Text = "设备型号";
             
-            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_7_S_Advanced);              //娣诲姞璁惧 鐘舵€佽缃?鐩存帴椤哄簭璁剧疆鐨勪笉闇€瑕佽璁＄疆鍏舵湯闂
-            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_1_S_Advanced);              //娣诲姞璁惧 B1
-            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_5_S_Advanced);              //娣诲姞璁惧 B4
-            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_4_S_Advanced);              //娣诲姞璁惧 B5
-            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_2_S_Advanced);              //娣诲姞璁惧 B2
-            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_3_S_Advanced);              //娣诲姞璁惧 B3
+            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_7_S_Advanced);              //添加设备 状态设置
+            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_1_S_Advanced);              //添加设备 B1
+            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_5_S_Advanced);              //添加设备 B4
+            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_4_S_Advanced);              //添加设备 B5
+            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_2_S_Advanced);              //添加设备 B2
+            this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Controls.Add(this.paneL_3_S_Advanced);              //添加设备 B3
             this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Location = new System.Drawing.Point(109, 6);
             this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Name = "groupBox_TianJiaSheBeiZhuangTai_S_Advanced";
@@ -47,7 +47,7 @@ namespace TormeNex
             this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.TabStop = false;
             this.groupBox_TianJiaSheBeiZhuangTai_S_Advanced.Text = "添加设备状态";
 
-            //Button State  娣诲姞璁惧鐘舵€侊細 娣诲姞鎸夐挳
+            //Button State  添加设备状态： 添加按钮
             this.paneL_7_S_Advanced.Controls.Add(this.button_InsertState_S_Advanced);
             this.paneL_7_S_Advanced.Controls.Add(this.button_AddState_S_Advanced);
             this.paneL_7_S_Advanced.Location = new System.Drawing.Point(0, 145);
@@ -71,7 +71,7 @@ namespace TormeNex
             this.button_AddState_S_Advanced.UseVisualStyleBackColor = true;
             this.button_AddState_S_Advanced.Click += new System.EventHandler(this.button_AddState_S_Advanced_Click);
 
-            //Pump Number  娣诲姞璁惧鐘舵€佲€滅瀽鍙封€濇帶浠讹細 娉靛彿涓嬫媺妗嗭紝浠ュ強姣厤閲嶅娣诲姞璁惧鐨勫彧璇昏缃
+            //Pump Number  添加设备状态“泵号”控件： 泵号下拉框，以及重复添加设备的只读设置
             this.paneL_1_S_Advanced.Controls.Add(this.button_ShanChuSheBei_S_Advanced);
             this.paneL_1_S_Advanced.Controls.Add(this.comboBox_BengHao_S_Advanced);
             this.paneL_1_S_Advanced.Controls.Add(this.label_BengHao_S_Advanced);
@@ -102,7 +102,7 @@ namespace TormeNex
             this.label_BengHao_S_Advanced.TabIndex = 73;
             this.label_BengHao_S_Advanced.Text = "泵号";
             
-            //Velocity 娣诲姞璁惧鐘舵€侊細 灏嗗崟浣嶉兘鍐欐垚杞繘琛岃绠
+            //Velocity 添加设备状态： 将单位都写成转进行计算
             this.paneL_5_S_Advanced.Controls.Add(this.label_ZhuanSu_S_Advaced);
             this.paneL_5_S_Advanced.Controls.Add(this.label_DanWei_S_Advanced);
             this.paneL_5_S_Advanced.Controls.Add(this.textBox_ZhuanSu_S_Advanced);
@@ -135,7 +135,7 @@ namespace TormeNex
             this.textBox_ZhuanSu_S_Advanced.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.textBox_ZhuanSu_S_Advanced.Click += new System.EventHandler(this.textBox_Zhuansu_S_Advanced_Click);
 
-            //Time 娣诲姞璁惧鐘舵€侊細鏃堕棿route
+            //Time 添加设备状态：时间route
             this.paneL_4_S_Advanced.Controls.Add(this.label_ShiJian_S_Advaced);
             this.paneL_4_S_Advanced.Controls.Add(this.label_Shi_S_Advaced);
             this.paneL_4_S_Advanced.Controls.Add(this.textBox_Miao_S_Advaced);
@@ -206,7 +206,7 @@ namespace TormeNex
             this.textBox_Shi_S_Advaced.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.textBox_Shi_S_Advaced.Click += new System.EventHandler(this.textBox_Shi_S_Advaced_Click);
 
-            //DIR 娣诲姞璁惧鐘舵€侊細鏂瑰悜
+            //DIR 添加设备状态：方向
             this.paneL_2_S_Advanced.Controls.Add(this.radioButton_CW_S_Advanced);
             this.paneL_2_S_Advanced.Controls.Add(this.radioButton_CCW_S_Advanced);
             this.paneL_2_S_Advanced.Location = new System.Drawing.Point(0, 50);
@@ -232,7 +232,7 @@ namespace TormeNex
             this.radioButton_CCW_S_Advanced.Text = "反向";
             this.radioButton_CCW_S_Advanced.UseVisualStyleBackColor = true;
 
-            //RUNSTOP 娣诲姞璁惧鐘舵€侊細鍚仠
+            //RUNSTOP 添加设备状态：启停
             this.paneL_3_S_Advanced.Controls.Add(this.radioButton_Run_S_Advanced);
             this.paneL_3_S_Advanced.Controls.Add(this.radioButton_Stop_S_Advanced);
             this.paneL_3_S_Advanced.Location = new System.Drawing.Point(125, 50);
