@@ -405,13 +405,13 @@ namespace TormeNex
 
                         // For each step, four register writes are sent in this order: unit code to
                         // 4022, flow rate to 4015, run/stop to 4126, then direction to 4023.
-                        maWrSiRe(pumpNumber_temp_L, 4022, speedUnit_temp_L);
+                        maWrSiRe(pumpNumber_temp_L, DanWei_Address_Holding_LF, speedUnit_temp_L);
 
-                        maWrMuRe(pumpNumber_temp_L, 4015, speed_temp_L, (ushort)1);
+                        maWrMuRe(pumpNumber_temp_L, LiuLiang_Address_Holding_LF, speed_temp_L, (ushort)1);
 
-                        maWrSiRe(pumpNumber_temp_L, 4126, status_temp_L);
+                        maWrSiRe(pumpNumber_temp_L, RS_Address_Holding_LF, status_temp_L);
 
-                        maWrSiRe(pumpNumber_temp_L, 4023, dir_temp_L);
+                        maWrSiRe(pumpNumber_temp_L, CW_Address_Holding_LF, dir_temp_L);
 
                     }
 
@@ -475,13 +475,13 @@ namespace TormeNex
 
                             pumpNumber_temp_L = Convert.ToByte(dt_L.Rows[temp_index_L]["泵号"]);
 
-                            maWrSiRe(pumpNumber_temp_L, 4022, speedUnit_temp_L);
+                            maWrSiRe(pumpNumber_temp_L, DanWei_Address_Holding_LF, speedUnit_temp_L);
 
-                            maWrMuRe(pumpNumber_temp_L, 4015, speed_temp_L, (ushort)1);
+                            maWrMuRe(pumpNumber_temp_L, LiuLiang_Address_Holding_LF, speed_temp_L, (ushort)1);
 
-                            maWrSiRe(pumpNumber_temp_L, 4126, status_temp_L);
+                            maWrSiRe(pumpNumber_temp_L, RS_Address_Holding_LF, status_temp_L);
 
-                            maWrSiRe(pumpNumber_temp_L, 4023, dir_temp_L);
+                            maWrSiRe(pumpNumber_temp_L, CW_Address_Holding_LF, dir_temp_L);
 
                             index_using_L++;
 
@@ -506,7 +506,7 @@ namespace TormeNex
 
                                 for (byte i = 0; i < pumpNumber_L.Count; i++)
                                 {
-                                    maWrSiRe(pumpNumber_L[i], 4126, 0);
+                                    maWrSiRe(pumpNumber_L[i], RS_Address_Holding_LF, 0);
 
                                 }
 
@@ -1030,7 +1030,7 @@ namespace TormeNex
 
                 for (byte i = 0; i < pumpNumber_L.Count; i++)
                 {
-                    maWrSiRe(pumpNumber_L[i], 4126, 0);
+                    maWrSiRe(pumpNumber_L[i], RS_Address_Holding_LF, 0);
 
                 }
 
@@ -1134,24 +1134,24 @@ namespace TormeNex
         {
             test_float += 0.5f;
             ushort[] buff2 = convert_FloatToUshort(test_float);
-            maWrSiRe(1, 4022, 2);
-            maWrMuRe(1, 4015, buff2, (ushort)1);
-            maWrSiRe(1, 4023, 1);
-            maWrSiRe(1, 4126, 1);
+            maWrSiRe(1, DanWei_Address_Holding_LF, 2);
+            maWrMuRe(1, LiuLiang_Address_Holding_LF, buff2, (ushort)1);
+            maWrSiRe(1, CW_Address_Holding_LF, 1);
+            maWrSiRe(1, RS_Address_Holding_LF, 1);
 
         }
 
         private void button5_Click(object sender, EventArgs e)
         {
             ushort[] buff3 = convert_FloatToUshort(100);
-            maWrSiRe(1, 4022, 2);
-            maWrSiRe(1, 4023, 0);
-            maWrSiRe(1, 4126, 0);
+            maWrSiRe(1, DanWei_Address_Holding_LF, 2);
+            maWrSiRe(1, CW_Address_Holding_LF, 0);
+            maWrSiRe(1, RS_Address_Holding_LF, 0);
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            ushort[] buff = maReHoRe(SlaveAddress, 4021, 1);
+            ushort[] buff = maReHoRe(SlaveAddress, ZhuSheQiBianHao_Address_Holding_T, 1);
 
             float[] t = GetSyringeMaxMin_T(buff[0]);
             label13.Text = t[0] + "";

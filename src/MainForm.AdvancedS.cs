@@ -434,9 +434,9 @@ namespace TormeNex
                     // Each step is three single-register writes to the same pump, always in this
                     // order: speed to 0x0C1C, direction to 0x0C1D, then run or stop to 0x0C1E.
                     // Speed and direction are therefore in place before the run flag is written.
-                    maWrSiRe(Convert.ToByte(dt_S.Rows[index_using_S]["泵号"]), 0x0C1C, sendzhuansu);
-                    maWrSiRe(Convert.ToByte(dt_S.Rows[index_using_S]["泵号"]), 0x0C1D, sendzhengxiang);
-                    maWrSiRe(Convert.ToByte(dt_S.Rows[index_using_S]["泵号"]), 0x0C1E, sendyunxing);
+                    maWrSiRe(Convert.ToByte(dt_S.Rows[index_using_S]["泵号"]), ZhuanSu_Holding_S, sendzhuansu);
+                    maWrSiRe(Convert.ToByte(dt_S.Rows[index_using_S]["泵号"]), FangXiang_Holding_S, sendzhengxiang);
+                    maWrSiRe(Convert.ToByte(dt_S.Rows[index_using_S]["泵号"]), QiTing_Holding_S, sendyunxing);
                 }
                 else
                 {
@@ -472,9 +472,9 @@ namespace TormeNex
                                 sendyunxing = 0x00;
 
                             label14.Text = sendzhuansu.ToString();
-                            maWrSiRe(Convert.ToByte(dt_S.Rows[index_new]["泵号"]), 0x0C1C, sendzhuansu);
-                            maWrSiRe(Convert.ToByte(dt_S.Rows[index_new]["泵号"]), 0x0C1D, sendzhengxiang);
-                            maWrSiRe(Convert.ToByte(dt_S.Rows[index_new]["泵号"]), 0x0C1E, sendyunxing);
+                            maWrSiRe(Convert.ToByte(dt_S.Rows[index_new]["泵号"]), ZhuanSu_Holding_S, sendzhuansu);
+                            maWrSiRe(Convert.ToByte(dt_S.Rows[index_new]["泵号"]), FangXiang_Holding_S, sendzhengxiang);
+                            maWrSiRe(Convert.ToByte(dt_S.Rows[index_new]["泵号"]), QiTing_Holding_S, sendyunxing);
                             index_using_S++;                            
                         }
                         else//index指向最后时
@@ -492,7 +492,7 @@ namespace TormeNex
                                 // stop write.
                                 for (byte i = 0; i < pumpNumber_S.Count; i++)
                                 {
-                                    maWrSiRe(pumpNumber_S[i], 0x0C1E, 0x00);                                        
+                                    maWrSiRe(pumpNumber_S[i], QiTing_Holding_S, 0x00);                                        
                                 }                                
                                 // The handler is detached here and again by the stop buttons.
                                 // InitTimer_S attaches it on every run, so each start needs a
@@ -646,7 +646,7 @@ namespace TormeNex
                 // The stop is written to each pump collected at run start.
                 for (byte i = 0; i < pumpNumber_S.Count; i++)
                 {
-                    maWrSiRe(pumpNumber_S[i], 0x0C1E, 0x00);
+                    maWrSiRe(pumpNumber_S[i], QiTing_Holding_S, 0x00);
                 }
                 if (PortAndDeviceClass.Language == 0)
                 {

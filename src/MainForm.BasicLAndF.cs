@@ -14,7 +14,7 @@ namespace TormeNex
         /// </summary>
         private void GetDeviceInfo_L()//获取当前的设备信息
         {
-            ushort[] rdata = maReHoRe(SlaveAddress, 4126, 1);//设备状态
+            ushort[] rdata = maReHoRe(SlaveAddress, RS_Address_Holding_LF, 1);//设备状态
             // Only the values 1 and 0 change a radio button. Any other register value leaves both
             // buttons as they were.
             if (rdata[0] == 1)
@@ -26,7 +26,7 @@ namespace TormeNex
                 radioButton_Stop_L.Checked = true;
             }
 
-            ushort[] rdata1 = maReHoRe(SlaveAddress, 4023, 1);//顺递方向
+            ushort[] rdata1 = maReHoRe(SlaveAddress, CW_Address_Holding_LF, 1);//顺递方向
             if (rdata1[0] == 1)
             {
                 radioButton_CW_L.Checked = true;
@@ -39,12 +39,12 @@ namespace TormeNex
 
             // The flow or speed value spans two holding registers starting at 4015 and is decoded
             // as one float by convert_UshortToFloat.
-            ushort[] rdata2 = maReHoRe(SlaveAddress, 4015, 2);//流量/转速值
+            ushort[] rdata2 = maReHoRe(SlaveAddress, LiuLiang_Address_Holding_LF, 2);//流量/转速值
             textBox_LiuLiangMoShi_LiuLiang_L.Text = convert_UshortToFloat(rdata2).ToString();
 
             // The register codes the unit as 1 = μl/min, 2 = ml/min and 3 = rpm. The combo lists
             // the units in the same order starting at index 0, so code N maps to index N - 1.
-            ushort[] rdata3 = maReHoRe(SlaveAddress, 4022, 1);//运行模式 1：μl/min	2: ml/min	3: rpm
+            ushort[] rdata3 = maReHoRe(SlaveAddress, DanWei_Address_Holding_LF, 1);//运行模式 1：μl/min	2: ml/min	3: rpm
             int ret_rdata3 = 0;
             // An unknown code falls back to index 0 (μl/min) because ret_rdata3 starts at 0.
             if (rdata3[0] == 1) { ret_rdata3 = 0; }
@@ -52,16 +52,16 @@ namespace TormeNex
             else if (rdata3[0] == 3) { ret_rdata3 = 2; }
             comboBox_LiuLiangMoshi_LiuLiang_DanWei_L.SelectedIndex = ret_rdata3;
 
-             ushort[] rdata4 = maReHoRe(SlaveAddress, 4027, 1);//回吸角度
+             ushort[] rdata4 = maReHoRe(SlaveAddress, HuiXiJiaoDu_Address_Holding_LF, 1);//回吸角度
             textBox_HuiXiJiaoDu_L.Text = rdata4[0].ToString();
 
-            ushort[] rdata5 = maReHoRe(SlaveAddress, 4012, 1);//回吸转速
+            ushort[] rdata5 = maReHoRe(SlaveAddress, HuiXiZhuanSu_Address_Holding_LF, 1);//回吸转速
             textBox_HuiXiZhuanSu_L.Text = rdata5[0].ToString();
 
-            ushort[] rdata6 = maReHoRe(SlaveAddress, 4035, 2);//流量系数
+            ushort[] rdata6 = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, 2);//流量系数
             textBox_XiShu_L.Text = convert_UshortToFloat(rdata6).ToString();
 
-            ushort[] rdata7 = maReHoRe(SlaveAddress, 4028, 1);//设备地址
+            ushort[] rdata7 = maReHoRe(SlaveAddress, Slave_Address_Holding_LF, 1);//设备地址
             // The address combo lists addresses starting at 1, so register value N selects index N
             // - 1. For example, address 3 selects index 2.
             comboBox_SheZhiDiZhi_L.SelectedIndex = Convert.ToInt32(rdata7[0] - 1);
@@ -70,21 +70,21 @@ namespace TormeNex
         #region 工作模式
         private void radioButton_Run_L_Click(object sender, EventArgs e)//启动
         {
-            maWrSiRe(SlaveAddress, 4126, 1);
+            maWrSiRe(SlaveAddress, RS_Address_Holding_LF, 1);
         }
 
         private void radioButton_Stop_L_Click(object sender, EventArgs e)//停止
         {
-            maWrSiRe(SlaveAddress, 4126, 0);
+            maWrSiRe(SlaveAddress, RS_Address_Holding_LF, 0);
         }
 
         private void radioButton_CW_L_Click(object sender, EventArgs e)//顺时针
         {
-            maWrSiRe(SlaveAddress, 4023, 1);
+            maWrSiRe(SlaveAddress, CW_Address_Holding_LF, 1);
         }
         private void radioButton_CCW_L_Click(object sender, EventArgs e)//逆时针
         {
-            maWrSiRe(SlaveAddress, 4023, 0);
+            maWrSiRe(SlaveAddress, CW_Address_Holding_LF, 0);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace TormeNex
             // Writes the angle shown in the text box, which the keypad handler has already clamped
             // to 0..720.
             ushort temp = Convert.ToUInt16(textBox_HuiXiJiaoDu_L.Text);
-            maWrSiRe(SlaveAddress, 4027, temp);
+            maWrSiRe(SlaveAddress, HuiXiJiaoDu_Address_Holding_LF, temp);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("回吸角度 = " + textBox_HuiXiJiaoDu_L.Text + "度");
@@ -159,7 +159,7 @@ namespace TormeNex
             // Writes the speed from the text box, which the keypad handler has already clamped to
             // 1..150.
             ushort temp = Convert.ToUInt16(textBox_HuiXiZhuanSu_L.Text);
-            maWrSiRe(SlaveAddress, 4012, temp);
+            maWrSiRe(SlaveAddress, HuiXiZhuanSu_Address_Holding_LF, temp);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("回吸转速 = " + textBox_HuiXiZhuanSu_L.Text + "转/分");
@@ -209,16 +209,16 @@ namespace TormeNex
             {
                 temp1 = 3;
             }
-            maWrSiRe(SlaveAddress, 4022, temp1);//运行模式 1：μl/min   2: ml/min   3: rpm
+            maWrSiRe(SlaveAddress, DanWei_Address_Holding_LF, temp1);//运行模式 1：μl/min   2: ml/min   3: rpm
             // The float is split into two registers by convert_FloatToUshort, and the pair is
             // written starting at 4015.
             wd = convert_FloatToUshort(Convert.ToSingle(textBox_LiuLiangMoShi_LiuLiang_L.Text));
-            maWrMuRe(SlaveAddress, 4015, wd, 1);
+            maWrMuRe(SlaveAddress, LiuLiang_Address_Holding_LF, wd, 1);
             // Reads back the flow value so the display reflects the value stored on the pump.
-            ushort[] rdata2 = maReHoRe(SlaveAddress, 4015, 2);//流量/转速值
+            ushort[] rdata2 = maReHoRe(SlaveAddress, LiuLiang_Address_Holding_LF, 2);//流量/转速值
             textBox_LiuLiangMoShi_LiuLiang_L.Text = convert_UshortToFloat(rdata2).ToString();
             #region 更新返回的数据
-            ushort[] rdata3 = maReHoRe(SlaveAddress, 4022, 1);//运行模式 1：μl/min	2: ml/min	3: rpm
+            ushort[] rdata3 = maReHoRe(SlaveAddress, DanWei_Address_Holding_LF, 1);//运行模式 1：μl/min	2: ml/min	3: rpm
             int ret_rdata3 = 0;
             if (rdata3[0] == 1) { ret_rdata3 = 0; }
             else if (rdata3[0] == 2) { ret_rdata3 = 1; }
@@ -246,7 +246,7 @@ namespace TormeNex
             if (checkBox_QuanSuMoShi_L.Checked)
             {
                 fullspeed_F = 1;
-                maWrSiRe(SlaveAddress, 4024, fullspeed_F);
+                maWrSiRe(SlaveAddress, Full_Address_Holding_LF, fullspeed_F);
                 if (PortAndDeviceClass.Language == 0)
                 {
                     UpdateHistory("全速运行！");
@@ -259,7 +259,7 @@ namespace TormeNex
             if (!checkBox_QuanSuMoShi_L.Checked)
             {
                 fullspeed_F = 0;
-                maWrSiRe(SlaveAddress, 4024, fullspeed_F);
+                maWrSiRe(SlaveAddress, Full_Address_Holding_LF, fullspeed_F);
                 if (PortAndDeviceClass.Language == 0)
                 {
                     UpdateHistory("取消全速！");
@@ -275,7 +275,7 @@ namespace TormeNex
         {
             // Two zero registers clear the 32-bit total-volume counter at 4802.
             ushort[] sdf1 = { 0, 0 };
-            maWrMuRe(SlaveAddress, 4802, sdf1, 0);
+            maWrMuRe(SlaveAddress, LeiJiYeLiang_Holding_LF, sdf1, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计液量清零！");
@@ -290,7 +290,7 @@ namespace TormeNex
         {
             // Two zero registers clear the 32-bit cycle counter at 4800.
             ushort[] sdf1 = { 0, 0 };
-            maWrMuRe(SlaveAddress, 4800, sdf1, 0);
+            maWrMuRe(SlaveAddress, FenZhuangCiShu_Holding_LF, sdf1, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计次数清零！");
@@ -308,22 +308,22 @@ namespace TormeNex
         /// </summary>
         private void button_HuoQuSheBeiZhuangTai_L_Click(object sender, EventArgs e)
         {
-            ushort[] sdf1 = maReHoRe(SlaveAddress, 4021, 1);//软管型号
+            ushort[] sdf1 = maReHoRe(SlaveAddress, RuanGuanHao_Address_Holding_LF, 1);//软管型号
             // The current speed spans two input registers and is decoded as a float.
-            ushort[] sdf2 = maReInRe(SlaveAddress, 1002, 2);//当前转速
+            ushort[] sdf2 = maReInRe(SlaveAddress, ZhuanSu_Address_Input_LF, 2);//当前转速
             string xzhf = convert_UshortToFloat(sdf2).ToString();
-            ushort[] sdf3 = maReInRe(SlaveAddress, 1000, 1);//主控芯片温度
+            ushort[] sdf3 = maReInRe(SlaveAddress, McuWenDu_Address_Input_LF, 1);//主控芯片温度
             ushort[] sdf4 = maReHoRe(SlaveAddress, 4032, 2);//当前步数
-            ushort[] sdf5 = maReInRe(SlaveAddress, 2800, 2);//开机总时间
+            ushort[] sdf5 = maReInRe(SlaveAddress, KaiJiZongShiJian_Address_Input_LF, 2);//开机总时间
             // The uptime is a 32-bit count of seconds. ToInt32 throws above int.MaxValue. For
             // example, 90061 seconds shows as 1 day 1 hour 1 minute 1 second.
             TimeSpan ts1 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(sdf5)));
-            ushort[] sdf6 = maReInRe(SlaveAddress, 2802, 2);//系统工作时间
+            ushort[] sdf6 = maReInRe(SlaveAddress, YunXingZongShiJian_Address_Input_LF, 2);//系统工作时间
             // The working time is decoded the same way as the uptime: two registers in seconds,
             // passed through ToInt32.
             TimeSpan ts2 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(sdf6)));
-            ushort[] sdf7 = maReInRe(SlaveAddress, 2804, 2);//开机次数
-            ushort[] sdf8 = maReHoRe(SlaveAddress, 4035, 2);
+            ushort[] sdf7 = maReInRe(SlaveAddress, KaiJiZongCiShu_Address_Input_LF, 2);//开机次数
+            ushort[] sdf8 = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, 2);
             float xs = convert_UshortToFloat(sdf8);
             if (PortAndDeviceClass.Language == 0)
             {
@@ -355,7 +355,7 @@ namespace TormeNex
         /// </summary>
         private void label_LiuLiangXiShu_L_Click(object sender, EventArgs e)
         {
-            ushort[] temp3 = maReHoRe(SlaveAddress, 4035, 2);//流量系数
+            ushort[] temp3 = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, 2);//流量系数
             textBox_XiShu_L.Text = convert_UshortToFloat(temp3).ToString();
         }
 
@@ -393,7 +393,7 @@ namespace TormeNex
                 // The coefficient is written as a float across the two registers starting at 4035.
                 float wantedVal = Convert.ToSingle(textBox_XiShu_L.Text);
                 ushort[] dsddf = convert_FloatToUshort(wantedVal);
-                maWrMuRe(SlaveAddress, 4035, dsddf, 1);
+                maWrMuRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, dsddf, 1);
                 if (PortAndDeviceClass.Language == 0)
                 {
                 UpdateHistory("修正后系数：" + wantedVal.ToString());
@@ -412,7 +412,7 @@ namespace TormeNex
         private void button_SheZhiDiZhi_L_Click(object sender, EventArgs e)//设置设备地址
         {
             // The combo text is parsed as the address number, so it must hold a plain integer.
-            maWrSiRe(SlaveAddress, 4028,Convert.ToUInt16( comboBox_SheZhiDiZhi_L.Text));
+            maWrSiRe(SlaveAddress, Slave_Address_Holding_LF,Convert.ToUInt16( comboBox_SheZhiDiZhi_L.Text));
             if (PortAndDeviceClass.Language == 0)
             {
             MessageBox.Show("设备地址已变更为" + (comboBox_SheZhiDiZhi_L.Text), "提示！", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -456,7 +456,7 @@ namespace TormeNex
         /// </summary>
         private void GetDeviceInfo_F()//获取当前的设备信息
         {
-            ushort[] rdata = maReHoRe(SlaveAddress, 4126, 1);//设备状态
+            ushort[] rdata = maReHoRe(SlaveAddress, RS_Address_Holding_LF, 1);//设备状态
             if (rdata[0] == 1)
             {
                 radioButton_Run_F.Checked = true;
@@ -466,7 +466,7 @@ namespace TormeNex
                 radioButton_Stop_F.Checked = true;
             }
 
-            ushort[] rdata1 = maReHoRe(SlaveAddress, 4023, 1);//顺递方向
+            ushort[] rdata1 = maReHoRe(SlaveAddress, CW_Address_Holding_LF, 1);//顺递方向
             if (rdata1[0] == 1)
             {
                 radioButton_CW_F.Checked = true;
@@ -479,25 +479,25 @@ namespace TormeNex
 
             // The flow or speed value spans two holding registers starting at 4015 and is decoded
             // as one float.
-            ushort[] rdata2 = maReHoRe(SlaveAddress, 4015, 2);//流量/转速值
+            ushort[] rdata2 = maReHoRe(SlaveAddress, LiuLiang_Address_Holding_LF, 2);//流量/转速值
             textBox_LiuLiangMoShi_LiuLiang_F.Text = convert_UshortToFloat(rdata2).ToString();
 
             // The unit code 1/2/3 maps to combo index N - 1. An unknown code falls back to index
             // 0.
-            ushort[] rdata3 = maReHoRe(SlaveAddress, 4022, 1);//运行模式 1：μl/min	2: ml/min	3: rpm
+            ushort[] rdata3 = maReHoRe(SlaveAddress, DanWei_Address_Holding_LF, 1);//运行模式 1：μl/min	2: ml/min	3: rpm
             int ret_rdata3 = 0;
             if (rdata3[0] == 1) { ret_rdata3 = 0; }
             else if (rdata3[0] == 2) { ret_rdata3 = 1; }
             else if (rdata3[0] == 3) { ret_rdata3 = 2; }
             comboBox_LiuLiangMoshi_LiuLiang_DanWei_F.SelectedIndex = ret_rdata3;
 
-            ushort[] rdata4 = maReHoRe(SlaveAddress, 4027, 1);//回吸角度
+            ushort[] rdata4 = maReHoRe(SlaveAddress, HuiXiJiaoDu_Address_Holding_LF, 1);//回吸角度
             textBox_HuiXiJiaoDu_F.Text = rdata4[0].ToString();
 
-            ushort[] rdata5 = maReHoRe(SlaveAddress, 4012, 1);//回吸转速
+            ushort[] rdata5 = maReHoRe(SlaveAddress, HuiXiZhuanSu_Address_Holding_LF, 1);//回吸转速
             textBox_HuiXiZhuanSu_F.Text = rdata5[0].ToString();
 
-            ushort[] rdata6 = maReHoRe(SlaveAddress, 4035, 2);//流量系数
+            ushort[] rdata6 = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, 2);//流量系数
             // The coefficient is read back here so the panel shows the value the pump actually
             // holds, not the text that was last typed.
             textBox_XiShu_F.Text = convert_UshortToFloat(rdata6).ToString();
@@ -505,28 +505,28 @@ namespace TormeNex
             // The device address combo is filled in address order starting at 1, so register value
             // N selects index N - 1. A register value of 0 gives index -1, which leaves the combo
             // with no selection.
-            ushort[] rdata7 = maReHoRe(SlaveAddress, 4028, 1);//设备地址
+            ushort[] rdata7 = maReHoRe(SlaveAddress, Slave_Address_Holding_LF, 1);//设备地址
             comboBox_SheZhiDiZhi_F.SelectedIndex = Convert.ToInt32(rdata7[0] - 1);
         }
 
         #region 工作模式
         private void radioButton_Run_F_Click(object sender, EventArgs e)//启动
         {
-            maWrSiRe(SlaveAddress, 4126, 1);
+            maWrSiRe(SlaveAddress, RS_Address_Holding_LF, 1);
         }
 
         private void radioButton_Stop_F_Click(object sender, EventArgs e)//停止
         {
-            maWrSiRe(SlaveAddress, 4126, 0);
+            maWrSiRe(SlaveAddress, RS_Address_Holding_LF, 0);
         }
 
         private void radioButton_CW_F_Click(object sender, EventArgs e)//顺时针
         {
-            maWrSiRe(SlaveAddress, 4023, 1);
+            maWrSiRe(SlaveAddress, CW_Address_Holding_LF, 1);
         }
         private void radioButton_CCW_F_Click(object sender, EventArgs e)//逆时针
         {
-            maWrSiRe(SlaveAddress, 4023, 0);
+            maWrSiRe(SlaveAddress, CW_Address_Holding_LF, 0);
         }
 
         private void textBox_HuiXiJiaoDu_F_Click(object sender, EventArgs e)
@@ -551,7 +551,7 @@ namespace TormeNex
         private void button_HuiXiJiaoDu_F_Click(object sender, EventArgs e)
         {
             ushort temp = Convert.ToUInt16(textBox_HuiXiJiaoDu_F.Text);
-            maWrSiRe(SlaveAddress, 4027, temp);
+            maWrSiRe(SlaveAddress, HuiXiJiaoDu_Address_Holding_LF, temp);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("回吸角度 = " + textBox_HuiXiJiaoDu_F.Text + "度");
@@ -590,7 +590,7 @@ namespace TormeNex
         private void button_HuiXiZhuanSu_F_Click(object sender, EventArgs e)
         {
             ushort temp = Convert.ToUInt16(textBox_HuiXiZhuanSu_F.Text);
-            maWrSiRe(SlaveAddress, 4012, temp);
+            maWrSiRe(SlaveAddress, HuiXiZhuanSu_Address_Holding_LF, temp);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("回吸转速 = " + textBox_HuiXiZhuanSu_F.Text + "转/分");
@@ -635,13 +635,13 @@ namespace TormeNex
             {
                 temp1 = 3;
             }
-            maWrSiRe(SlaveAddress, 4022, temp1);//运行模式 1：μl/min   2: ml/min   3: rpm
+            maWrSiRe(SlaveAddress, DanWei_Address_Holding_LF, temp1);//运行模式 1：μl/min   2: ml/min   3: rpm
             wd = convert_FloatToUshort(Convert.ToSingle(textBox_LiuLiangMoShi_LiuLiang_F.Text));
-            maWrMuRe(SlaveAddress, 4015, wd, 1);
-            ushort[] rdata2 = maReHoRe(SlaveAddress, 4015, 2);//流量/转速值
+            maWrMuRe(SlaveAddress, LiuLiang_Address_Holding_LF, wd, 1);
+            ushort[] rdata2 = maReHoRe(SlaveAddress, LiuLiang_Address_Holding_LF, 2);//流量/转速值
             textBox_LiuLiangMoShi_LiuLiang_F.Text = convert_UshortToFloat(rdata2).ToString();
             #region 更新返回的数据
-             ushort[] rdata3 = maReHoRe(SlaveAddress, 4022, 1);//运行模式 1：μl/min	2: ml/min	3: rpm
+             ushort[] rdata3 = maReHoRe(SlaveAddress, DanWei_Address_Holding_LF, 1);//运行模式 1：μl/min	2: ml/min	3: rpm
             int ret_rdata3 = 0;
             if (rdata3[0] == 1) { ret_rdata3 = 0; }
             else if (rdata3[0] == 2) { ret_rdata3 = 1; }
@@ -683,7 +683,7 @@ namespace TormeNex
                 panel_GongZuoMoShi_F.Enabled = false;
                 panel_LiuLiangSheZhi_F.Enabled = false;
 
-                maWrSiRe(SlaveAddress, 4024, 1);
+                maWrSiRe(SlaveAddress, Full_Address_Holding_LF, 1);
                 // Setting Checked in code does not raise the Click handler, so no run command is
                 // written here. Only register 4024 is changed.
                 radioButton_Run_F.Checked = true;
@@ -713,7 +713,7 @@ namespace TormeNex
                 panel_LiuLiangSheZhi_F.Enabled = true;
 
                 // Clearing register 4024 ends full-speed mode on the pump.
-                maWrSiRe(SlaveAddress, 4024, 0);
+                maWrSiRe(SlaveAddress, Full_Address_Holding_LF, 0);
                 if (PortAndDeviceClass.Language == 0)
                 {
                 UpdateHistory("取消全速！");
@@ -729,7 +729,7 @@ namespace TormeNex
         private void button_QingKongLeiJiYeLiang_F_Click(object sender, EventArgs e)
         {
             ushort[] sdf1 = { 0, 0 };
-            maWrMuRe(SlaveAddress, 4802, sdf1, 0);
+            maWrMuRe(SlaveAddress, LeiJiYeLiang_Holding_LF, sdf1, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计液量清零！");
@@ -743,7 +743,7 @@ namespace TormeNex
         private void button_QingKongFenZhuangCiShu_F_Click(object sender, EventArgs e)
         {
             ushort[] sdf1 = { 0, 0 };
-            maWrMuRe(SlaveAddress, 4800, sdf1, 0);
+            maWrMuRe(SlaveAddress, FenZhuangCiShu_Holding_LF, sdf1, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计次数清零！");
@@ -756,19 +756,19 @@ namespace TormeNex
 
         private void button_HuoQuSheBeiZhuangTai_F_Click(object sender, EventArgs e)
         {
-            ushort[] sdf1 = maReHoRe(SlaveAddress, 4021, 1);//软管型号
-            ushort[] sdf2 = maReInRe(SlaveAddress, 1002, 2);//当前转速
+            ushort[] sdf1 = maReHoRe(SlaveAddress, RuanGuanHao_Address_Holding_LF, 1);//软管型号
+            ushort[] sdf2 = maReInRe(SlaveAddress, ZhuanSu_Address_Input_LF, 2);//当前转速
             string xzhf =convert_UshortToFloat(sdf2).ToString();
-            ushort[] sdf3 = maReInRe(SlaveAddress, 1000, 1);//主控芯片温度
+            ushort[] sdf3 = maReInRe(SlaveAddress, McuWenDu_Address_Input_LF, 1);//主控芯片温度
             ushort[] sdf4 = maReHoRe(SlaveAddress, 4032, 2);//当前步数
-            ushort[] sdf5 = maReInRe(SlaveAddress, 2800, 2);//开机总时间
+            ushort[] sdf5 = maReInRe(SlaveAddress, KaiJiZongShiJian_Address_Input_LF, 2);//开机总时间
             // The 32-bit seconds counter goes through ToInt32, which throws once the count exceeds
             // int.MaxValue.
             TimeSpan ts1 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(sdf5)));
-            ushort[] sdf6 = maReInRe(SlaveAddress, 2802, 2);//系统工作时间
+            ushort[] sdf6 = maReInRe(SlaveAddress, YunXingZongShiJian_Address_Input_LF, 2);//系统工作时间
             TimeSpan ts2 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(sdf6)));
-            ushort[] sdf7 = maReInRe(SlaveAddress, 2804, 2);//开机次数
-            ushort[] sdf8 = maReHoRe(SlaveAddress, 4035, 2);
+            ushort[] sdf7 = maReInRe(SlaveAddress, KaiJiZongCiShu_Address_Input_LF, 2);//开机次数
+            ushort[] sdf8 = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, 2);
             float xs = convert_UshortToFloat(sdf8);
             if (PortAndDeviceClass.Language == 0)
             {
@@ -824,7 +824,7 @@ namespace TormeNex
             {
                 float wantedVal = Convert.ToSingle(textBox_XiShu_F.Text);
                 ushort[] dsddf = convert_FloatToUshort(wantedVal);
-                maWrMuRe(SlaveAddress, 4035, dsddf, 1);
+                maWrMuRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, dsddf, 1);
                 if (PortAndDeviceClass.Language == 0)
                 {
                     UpdateHistory("修正后系数：" + wantedVal.ToString());
@@ -840,7 +840,7 @@ namespace TormeNex
         {
             // Sends the new address to the device at the current SlaveAddress. The combo text must
             // parse as an integer.
-            maWrSiRe(SlaveAddress, 4028, Convert.ToUInt16(comboBox_SheZhiDiZhi_F.Text));
+            maWrSiRe(SlaveAddress, Slave_Address_Holding_LF, Convert.ToUInt16(comboBox_SheZhiDiZhi_F.Text));
             if (PortAndDeviceClass.Language == 0)
             {
                 MessageBox.Show("设备地址已变更为" + (comboBox_SheZhiDiZhi_F.Text), "提示！", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -156,17 +156,17 @@ namespace TormeNex
 		void GetDeviceInfo_T()
 		{
 			UInt16[] RUshort;
-			RUshort = maReHoRe(SlaveAddress, 4017, 1);//当前工作模式
+			RUshort = maReHoRe(SlaveAddress, GongZuoMoShi_Address_Holding_T, 1);//当前工作模式
 			comboBox_GongZuoMoShi_T.SelectedIndex = RUshort[0];
-			RUshort = maReHoRe(SlaveAddress, 4008, 1);//当前注射器组别
+			RUshort = maReHoRe(SlaveAddress, ZuBie_Address_Holding_T, 1);//当前注射器组别
 			comboBox_ZuBie_T.SelectedIndex = RUshort[0];
 			// The flow factor spans two registers, combined into one float.
-			RUshort = maReHoRe(SlaveAddress, 4035, 2);//当前流量系数
+			RUshort = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_T, 2);//当前流量系数
 			textBox_LiuLiangXiShu_T.Text = convert_UshortToFloat(RUshort).ToString();
-			RUshort = maReHoRe(SlaveAddress, 4027, 1);//当前推力系数
+			RUshort = maReHoRe(SlaveAddress, TuiLi_Address_Holding_T, 1);//当前推力系数
 			trackBar_TuiLi_T.Value = RUshort[0];
 			label_TuiLi_T.Text = "推力" + trackBar_TuiLi_T.Value.ToString() + "%";
-			RUshort = maReHoRe(SlaveAddress, 4021, 1);//当前规格注射器
+			RUshort = maReHoRe(SlaveAddress, ZhuSheQiBianHao_Address_Holding_T, 1);//当前规格注射器
 			Single[] temp;
 			temp = GetSyringeMaxMin_T(RUshort[0]);
 			textBox_ZuiDaLiuSu_T.Text = temp[0].ToString();
@@ -197,7 +197,7 @@ namespace TormeNex
 		void label_ZuiDaLiuSu_T_Click(object sender, EventArgs e)
 		{
 			UInt16[] RUshort;
-			RUshort = maReHoRe(SlaveAddress, 4021, 1);//当前规格注射器
+			RUshort = maReHoRe(SlaveAddress, ZhuSheQiBianHao_Address_Holding_T, 1);//当前规格注射器
 			Single[] temp = new Single[2];
 			temp = GetSyringeMaxMin_T(RUshort[0]);
 			textBox_ZuiDaLiuSu_T.Text = temp[0].ToString();
@@ -206,7 +206,7 @@ namespace TormeNex
 		void label_ZuiXiaoLiuSu_T_Click(object sender, EventArgs e)
 		{
 			UInt16[] RUshort;
-			RUshort = maReHoRe(SlaveAddress, 4021, 1);//当前规格注射器
+			RUshort = maReHoRe(SlaveAddress, ZhuSheQiBianHao_Address_Holding_T, 1);//当前规格注射器
 			Single[] temp = new Single[2];
 			temp = GetSyringeMaxMin_T(RUshort[0]);
 			textBox_ZuiDaLiuSu_T.Text = temp[0].ToString();
@@ -215,7 +215,7 @@ namespace TormeNex
 		void label_LiuLiangXiShu_T_Click(object sender, EventArgs e)
 		{
 			UInt16[] RUshort;
-			RUshort = maReHoRe(SlaveAddress, 4035, 2);//当前流量系数
+			RUshort = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_T, 2);//当前流量系数
 			textBox_LiuLiangXiShu_T.Text = convert_UshortToFloat(RUshort).ToString();
 		}
 
@@ -1009,7 +1009,7 @@ namespace TormeNex
 		/// </summary>
 		void button_Run_T_Click(object sender, EventArgs e)
 		{
-			maWrSiRe(SlaveAddress, 4025, 1);//启动规格注射器
+			maWrSiRe(SlaveAddress, QiDongFenPei_Address_Holding_T, 1);//启动规格注射器
 			if(radioButton_GuoCheng_BianSuMoShi_T.Checked)//已设置变速过程模式
 			{
 				UInt16[] value_Uint16 = new UInt16[2];
@@ -1087,7 +1087,7 @@ namespace TormeNex
 
 		void button_Continue_T_Click(object sender, EventArgs e)
 		{
-			maWrSiRe(SlaveAddress, 4025, 1);//继续
+			maWrSiRe(SlaveAddress, QiDongFenPei_Address_Holding_T, 1);//继续
 		}
 
 		/// <summary>
@@ -1095,7 +1095,7 @@ namespace TormeNex
 		/// </summary>
 		void button_Stop_T_Click(object sender, EventArgs e)
 		{
-			maWrSiRe(SlaveAddress, 4025, 0);//停止规格注射器
+			maWrSiRe(SlaveAddress, QiDongFenPei_Address_Holding_T, 0);//停止规格注射器
 			timer_BianSu_T.Enabled = false;
 			BianSu_BuChang_T = 0;
 		}
@@ -1108,15 +1108,15 @@ namespace TormeNex
 		{
 			if (comboBox_ZuBie_T.SelectedIndex == 0)
 			{
-				maWrSiRe(SlaveAddress, 4008, 0);
+				maWrSiRe(SlaveAddress, ZuBie_Address_Holding_T, 0);
 				temp_ZuBieA_T = 0;
 				temp_ZuBieB_T = 0;
 			} else if (comboBox_ZuBie_T.SelectedIndex == 1) {
-				maWrSiRe(SlaveAddress, 4008, 1);
+				maWrSiRe(SlaveAddress, ZuBie_Address_Holding_T, 1);
 				temp_ZuBieA_T = 6;
 				temp_ZuBieB_T = 10;
 			} else if (comboBox_ZuBie_T.SelectedIndex == 2) {
-				maWrSiRe(SlaveAddress, 4008, 2);
+				maWrSiRe(SlaveAddress, ZuBie_Address_Holding_T, 2);
 				temp_ZuBieA_T = 12;
 				temp_ZuBieB_T = 20;
 			}
@@ -1133,11 +1133,11 @@ namespace TormeNex
 		{
 			if (comboBox_FangXiang_T.SelectedIndex == 0)
 			{
-				maWrSiRe(SlaveAddress, 4023, 1);
+				maWrSiRe(SlaveAddress, YunDongFangXiang_Address_Holding_T, 1);
 			}
 			if (comboBox_FangXiang_T.SelectedIndex == 1)
 			{
-				maWrSiRe(SlaveAddress, 4023, 0);
+				maWrSiRe(SlaveAddress, YunDongFangXiang_Address_Holding_T, 0);
 			}
 		}
 
@@ -1152,7 +1152,7 @@ namespace TormeNex
 
 		void button_TuiLi_T_Click(object sender, EventArgs e)
 		{
-			maWrSiRe(SlaveAddress, 4027, Convert.ToUInt16(trackBar_TuiLi_T.Value));
+			maWrSiRe(SlaveAddress, TuiLi_Address_Holding_T, Convert.ToUInt16(trackBar_TuiLi_T.Value));
 		}
 		
 		/// <summary>
@@ -1169,7 +1169,7 @@ namespace TormeNex
 			UInt16[] RUshort_GongZuo = maReInRe(SlaveAddress, 2802, 2);//系统工作总时间
 			TimeSpan timespan2 = new TimeSpan(0, 0, Convert.ToInt32(convert_UshortToUlong(RUshort_GongZuo)));
 			UInt16[] RUshort_CiShu = maReInRe(SlaveAddress, 2804, 2);//系统开机次数
-			UInt16[] RUshort_XiShu = maReHoRe(SlaveAddress, 4035, 2);//当前流量系数
+			UInt16[] RUshort_XiShu = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_T, 2);//当前流量系数
 			float FloatTemp = convert_UshortToFloat(RUshort_XiShu);
 			UpdateHistory("当前主控芯片温度：" + RUshort_WenDu[0] + "摄氏度");
 			UpdateHistory("系统开机总时间：" + timespan1.Days + "天" + timespan1.Hours + "时" + timespan1.Minutes + "分" + timespan1.Seconds + "秒");

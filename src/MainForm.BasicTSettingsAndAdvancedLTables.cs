@@ -30,49 +30,49 @@ namespace TormeNex
                 // +0 and +1. The flow rate follows at +2 and +3, and the unit words sit at +4 and
                 // +5.
                 ushort[] output1 = convert_FloatToUshort(Convert.ToSingle(textBox_YeLiang_T.Text));
-                maWrMuRe(SlaveAddress, (ushort)(4128 + temp_ZuBieA_T), output1, 1);//组别A-输出液量
+                maWrMuRe(SlaveAddress, (ushort)(ZhuRu_Ho_T + temp_ZuBieA_T), output1, 1);//组别A-输出液量
                 // The volume unit is stored one-based, as the combo index plus 1. The flow-rate
                 // unit written two lines down is stored zero-based, so the two must not be made
                 // consistent by copying one line to the other.
-                maWrSiRe(SlaveAddress, (ushort)(4128 + temp_ZuBieA_T + 4), Convert.ToUInt16(comboBox_YeLiang_T.SelectedIndex + 1));//组别A-输出单位
+                maWrSiRe(SlaveAddress, (ushort)(ZhuRu_Ho_T + temp_ZuBieA_T + 4), Convert.ToUInt16(comboBox_YeLiang_T.SelectedIndex + 1));//组别A-输出单位
                 ushort[] output2 = convert_FloatToUshort(Convert.ToSingle(textBox_ZhuRuLiuSu_T.Text));
-                maWrMuRe(SlaveAddress, (ushort)(4128 + temp_ZuBieA_T + 2), output2, 1);//组别A-输出流速
-                maWrSiRe(SlaveAddress, (ushort)(4128 + temp_ZuBieA_T + 2 + 3), Convert.ToUInt16(comboBox_ZhuRuLiuSu_T.SelectedIndex));//组别A-输出单位
+                maWrMuRe(SlaveAddress, (ushort)(ZhuRu_Ho_T + temp_ZuBieA_T + 2), output2, 1);//组别A-输出流速
+                maWrSiRe(SlaveAddress, (ushort)(ZhuRu_Ho_T + temp_ZuBieA_T + 2 + 3), Convert.ToUInt16(comboBox_ZhuRuLiuSu_T.SelectedIndex));//组别A-输出单位
             }
             if (comboBox_GongZuoMoShi_T.SelectedIndex == 1)//仅泵抽
             {
                 ushort[] output1 = convert_FloatToUshort(Convert.ToSingle(textBox_YeLiang_T.Text));
-                maWrMuRe(SlaveAddress, (ushort)(4146 + temp_ZuBieA_T), output1, 1);//组别A-输出液量
-                maWrSiRe(SlaveAddress, (ushort)(4146 + temp_ZuBieA_T + 4), Convert.ToUInt16(comboBox_YeLiang_T.SelectedIndex + 1));//组别A-输出单位
+                maWrMuRe(SlaveAddress, (ushort)(ChouQu_Ho_T + temp_ZuBieA_T), output1, 1);//组别A-输出液量
+                maWrSiRe(SlaveAddress, (ushort)(ChouQu_Ho_T + temp_ZuBieA_T + 4), Convert.ToUInt16(comboBox_YeLiang_T.SelectedIndex + 1));//组别A-输出单位
                 ushort[] output2 = convert_FloatToUshort(Convert.ToSingle(textBox_ChouQuLiuSu_T.Text));
-                maWrMuRe(SlaveAddress, (ushort)(4146 + temp_ZuBieA_T + 2), output2, 1);//组别A-输出流速
-                maWrSiRe(SlaveAddress, (ushort)(4146 + temp_ZuBieA_T + 2 + 3), Convert.ToUInt16(comboBox_ChouQuLiuSu_T.SelectedIndex));//组别A-输出单位
+                maWrMuRe(SlaveAddress, (ushort)(ChouQu_Ho_T + temp_ZuBieA_T + 2), output2, 1);//组别A-输出流速
+                maWrSiRe(SlaveAddress, (ushort)(ChouQu_Ho_T + temp_ZuBieA_T + 2 + 3), Convert.ToUInt16(comboBox_ChouQuLiuSu_T.SelectedIndex));//组别A-输出单位
             }
             // Modes 2 and 3 carry two flow rates: dispense at +2 and withdraw at +4. This pushes
             // the volume unit to +6, the dispense unit to +7 and the withdraw unit to +8.
             if (comboBox_GongZuoMoShi_T.SelectedIndex == 2)//注射后抽
             {
                 ushort[] output1 = convert_FloatToUshort(Convert.ToSingle(textBox_YeLiang_T.Text));
-                maWrMuRe(SlaveAddress, (ushort)(4164 + temp_ZuBieB_T), output1, 1);//组别B-输出液量
-                maWrSiRe(SlaveAddress, (ushort)(4164 + temp_ZuBieB_T + 6), Convert.ToUInt16(comboBox_YeLiang_T.SelectedIndex + 1));//组别B-输出单位
+                maWrMuRe(SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + temp_ZuBieB_T), output1, 1);//组别B-输出液量
+                maWrSiRe(SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + temp_ZuBieB_T + 6), Convert.ToUInt16(comboBox_YeLiang_T.SelectedIndex + 1));//组别B-输出单位
                 ushort[] output2 = convert_FloatToUshort(Convert.ToSingle(textBox_ZhuRuLiuSu_T.Text));
-                maWrMuRe(SlaveAddress, (ushort)(4164 + temp_ZuBieB_T + 2), output2, 1);//组别B-输出流速
-                maWrSiRe(SlaveAddress, (ushort)(4164 + temp_ZuBieB_T + 2 + 5), Convert.ToUInt16(comboBox_ZhuRuLiuSu_T.SelectedIndex));//组别B-输出单位
+                maWrMuRe(SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + temp_ZuBieB_T + 2), output2, 1);//组别B-输出流速
+                maWrSiRe(SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + temp_ZuBieB_T + 2 + 5), Convert.ToUInt16(comboBox_ZhuRuLiuSu_T.SelectedIndex));//组别B-输出单位
                 ushort[] output3 = convert_FloatToUshort(Convert.ToSingle(textBox_ChouQuLiuSu_T.Text));
-                maWrMuRe(SlaveAddress, (ushort)(4164 + temp_ZuBieB_T + 4), output3, 1);//组别B-输出流速
-                maWrSiRe(SlaveAddress, (ushort)(4164 + temp_ZuBieB_T + 4 + 4), Convert.ToUInt16(comboBox_ChouQuLiuSu_T.SelectedIndex));//组别B-输出单位
+                maWrMuRe(SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + temp_ZuBieB_T + 4), output3, 1);//组别B-输出流速
+                maWrSiRe(SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + temp_ZuBieB_T + 4 + 4), Convert.ToUInt16(comboBox_ChouQuLiuSu_T.SelectedIndex));//组别B-输出单位
             }
             if (comboBox_GongZuoMoShi_T.SelectedIndex == 3)//抽后注射
             {
                 ushort[] output1 = convert_FloatToUshort(Convert.ToSingle(textBox_YeLiang_T.Text));
-                maWrMuRe(SlaveAddress, (ushort)(4194 + temp_ZuBieB_T), output1, 1);//组别B-输出液量
-                maWrSiRe(SlaveAddress, (ushort)(4194 + temp_ZuBieB_T + 6), Convert.ToUInt16(comboBox_YeLiang_T.SelectedIndex + 1));//组别B-输出单位
+                maWrMuRe(SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + temp_ZuBieB_T), output1, 1);//组别B-输出液量
+                maWrSiRe(SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + temp_ZuBieB_T + 6), Convert.ToUInt16(comboBox_YeLiang_T.SelectedIndex + 1));//组别B-输出单位
                 ushort[] output2 = convert_FloatToUshort(Convert.ToSingle(textBox_ZhuRuLiuSu_T.Text));
-                maWrMuRe(SlaveAddress, (ushort)(4194 + temp_ZuBieB_T + 2), output2, 1);//组别B-输出流速
-                maWrSiRe(SlaveAddress, (ushort)(4194 + temp_ZuBieB_T + 2 + 5), Convert.ToUInt16(comboBox_ZhuRuLiuSu_T.SelectedIndex));//组别B-输出单位
+                maWrMuRe(SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + temp_ZuBieB_T + 2), output2, 1);//组别B-输出流速
+                maWrSiRe(SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + temp_ZuBieB_T + 2 + 5), Convert.ToUInt16(comboBox_ZhuRuLiuSu_T.SelectedIndex));//组别B-输出单位
                 ushort[] output3 = convert_FloatToUshort(Convert.ToSingle(textBox_ChouQuLiuSu_T.Text));
-                maWrMuRe(SlaveAddress, (ushort)(4194 + temp_ZuBieB_T + 4), output3, 1);//组别B-输出流速
-                maWrSiRe(SlaveAddress, (ushort)(4194 + temp_ZuBieB_T + 4 + 4), Convert.ToUInt16(comboBox_ChouQuLiuSu_T.SelectedIndex));//组别B-输出单位
+                maWrMuRe(SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + temp_ZuBieB_T + 4), output3, 1);//组别B-输出流速
+                maWrSiRe(SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + temp_ZuBieB_T + 4 + 4), Convert.ToUInt16(comboBox_ChouQuLiuSu_T.SelectedIndex));//组别B-输出单位
             }
         }
 
@@ -189,7 +189,7 @@ namespace TormeNex
             // The register order is fixed: hours, minutes, seconds, the two-digit fraction, then
             // the cycle count. They are written as five consecutive registers starting at 4093.
             ushort[] cache = new ushort[5] { a, b, c, d, f };
-            maWrMuRe(SlaveAddress, 4093, cache, 0);
+            maWrMuRe(SlaveAddress, JianGeShiJian_Address_Holding_T, cache, 0);
         }
         //注射器模式：累计液量确认按钮点击事件
         void button_LeiJiYeLiang_T_Click(object sender, EventArgs e)
@@ -248,7 +248,7 @@ namespace TormeNex
                 ushort[] cache = convert_FloatToUshort(tempdata);
                 // The flow coefficient is a float held in the two registers at 4035 and 4036. The
                 // calibration steps below read and write the same pair.
-                maWrMuRe(SlaveAddress, 4035, cache, 1);
+                maWrMuRe(SlaveAddress, LiuLiangXiShu_Address_Holding_T, cache, 1);
 				UpdateHistory("修正后系数：" + tempdata.ToString());
             }
         }
@@ -333,20 +333,20 @@ namespace TormeNex
             else
             {
                 //流量校正
-                ushort[] input1 = maReHoRe(SlaveAddress, 4035, 2);
+                ushort[] input1 = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_T, 2);
                 float curval = convert_UshortToFloat(input1);
                 UpdateHistory("当前系数：" + curval.ToString());
                 float gytr = Convert.ToSingle(textBox_LiuLiangJiaoZheng_CeShiYeLiang_T.Text);
                 ushort[] setval = convert_FloatToUshort(gytr);
                 // The test reuses the register block of working mode 0 (pump only), so it
                 // overwrites whatever mode 0 volume and unit were there before.
-                maWrMuRe(SlaveAddress, (ushort)(4128 + temp_ZuBieA_T), setval, 1);
-                maWrSiRe(SlaveAddress, (ushort)(4128 + temp_ZuBieA_T + 4), Convert.ToUInt16(comboBox_LiuLiangJiaoZheng_CeShiYeLiang_DanWei_T.SelectedIndex + 1));
+                maWrMuRe(SlaveAddress, (ushort)(ZhuRu_Ho_T + temp_ZuBieA_T), setval, 1);
+                maWrSiRe(SlaveAddress, (ushort)(ZhuRu_Ho_T + temp_ZuBieA_T + 4), Convert.ToUInt16(comboBox_LiuLiangJiaoZheng_CeShiYeLiang_DanWei_T.SelectedIndex + 1));
                 buShuF = gytr * curval;
                 // The pause lets the volume and unit writes settle before the start command is
                 // written to 4025.
                 Thread.Sleep(100);
-                maWrSiRe(SlaveAddress, 4025, 1);//开始
+                maWrSiRe(SlaveAddress, QiDongFenPei_Address_Holding_T, 1);//开始
                 MessageBox.Show("设备运行完毕后请称量测试液体！输入实际液量后点击修正！", "提示！", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             // The panels switch to step two only when the zero check above let the input through.
@@ -366,8 +366,8 @@ namespace TormeNex
                 // the pump afterwards, so the history shows what the pump actually stored.
                 float newVal = buShuF / Convert.ToSingle(textBox_LiuLiangJiaoZheng_ShiJiYeLiang_T.Text);
                 ushort[] input1 = convert_FloatToUshort(newVal);
-                maWrMuRe(SlaveAddress, 4035, input1, 1);
-                ushort[] input2 = maReHoRe(SlaveAddress, 4035, 2);
+                maWrMuRe(SlaveAddress, LiuLiangXiShu_Address_Holding_T, input1, 1);
+                ushort[] input2 = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_T, 2);
                 float tmp = convert_UshortToFloat(input2);
                 UpdateHistory("修正后系数：" + tmp.ToString());
             }
@@ -417,7 +417,7 @@ namespace TormeNex
             if (e.TabPage == tabPage_ZiDingYi_T)
             {
                 // Entering the custom-syringe page writes 0 to register 4021.
-                maWrSiRe(SlaveAddress, 4021, 0);//选择预设1
+                maWrSiRe(SlaveAddress, ZhuSheQiBianHao_Address_Holding_T, 0);//选择预设1
             }
         }
         //注射器模式：标签页注射器自定义形状按钮点击事件
@@ -434,7 +434,7 @@ namespace TormeNex
                 //标签页自定义注射器
                 comboBox_GongZuoMoShi_T.SelectedIndex = 0;
                 comboBox_GongZuoMoShi_T.Enabled = false;
-                maWrSiRe(SlaveAddress, 4017, 0);//仅注入模式
+                maWrSiRe(SlaveAddress, GongZuoMoShi_Address_Holding_T, 0);//仅注入模式
                 groupBox_MoShiCaoZuo_T.Text = "仅注入模式";
                 groupBox_MoShiCaoZuo_T.Enabled = true;
                 panel_ZuBie_T.Enabled = true;

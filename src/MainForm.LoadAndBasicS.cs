@@ -156,9 +156,9 @@ namespace TormeNex
                 // 机器需要毫秒响应时间 Milliseconds are required for the machine to respond
                 master.Transport.Retries = 3;
                 // 公司信息 Informaiton of company
-                cominfo_input = maReInRe(SlaveAddress, 1018, 5);
+                cominfo_input = maReInRe(SlaveAddress, ComInfo_Address_Input, 5);
                 // 产品型号 Product Model
-                product_input = maReInRe(SlaveAddress, 1023, 5);
+                product_input = maReInRe(SlaveAddress, Product_Address_Input, 5);
                 // The model string is matched by substring below to pick the speed limit, so
                 // padding or trailing characters in the registers do not affect the match.
                 product = convert_UshortToString(product_input);
@@ -235,20 +235,20 @@ namespace TormeNex
                     }
 
                     //ReadInfo_NowState_Mode_Speed_S
-                    ushort[] Run_State_S = maReHoRe(SlaveAddress, 3102, 1);
-                    ushort[] CW_S = maReHoRe(SlaveAddress, 3101, 1);
-                    ushort[] QuanSu_S = maReHoRe(SlaveAddress, 3103, 1);
+                    ushort[] Run_State_S = maReHoRe(SlaveAddress, QiTing_Holding_S, 1);
+                    ushort[] CW_S = maReHoRe(SlaveAddress, FangXiang_Holding_S, 1);
+                    ushort[] QuanSu_S = maReHoRe(SlaveAddress, Full_Address_Holding_S, 1);
 
 
                     // Register 3104 receives the control mode: 0 for the BT models and 4 for
                     // WG600S. The mode is chosen by the model match above.
                     if (Control_Mode_is_0_S_Basic)
                     {
-                        maWrSiRe(SlaveAddress, 3104, 0);
+                        maWrSiRe(SlaveAddress, ControlMode_Address_Holding_S, 0);
                     }
                     else
                     {
-                        maWrSiRe(SlaveAddress, 3104, 4);
+                        maWrSiRe(SlaveAddress, ControlMode_Address_Holding_S, 4);
                     }
 
                     if (PortAndDeviceClass.Language == 0)
@@ -317,7 +317,7 @@ namespace TormeNex
                     comboBox_SheZhiDiZhi_L.SelectedIndex = 0;
                     // Register 4024 is reset to 0 on start-up for the L and F series before their
                     // device information is read.
-                    maWrSiRe(SlaveAddress, 4024, 0);
+                    maWrSiRe(SlaveAddress, Full_Address_Holding_LF, 0);
                     comboBox_LiuLiangMoshi_LiuLiang_DanWei_L.SelectedIndex = 1;
                     comboBox_GongZuoMoShi_F.SelectedIndex = 0;
                     GetDeviceInfo_L();
@@ -337,7 +337,7 @@ namespace TormeNex
                     }
 
                     comboBox_SheZhiDiZhi_F.SelectedIndex = 0;
-                    maWrSiRe(SlaveAddress, 4024, 0);
+                    maWrSiRe(SlaveAddress, Full_Address_Holding_LF, 0);
                     comboBox_GongZuoMoShi_F.SelectedIndex = 0;
                     comboBox_ZuBie_F.SelectedIndex = 0;
 
@@ -535,7 +535,7 @@ namespace TormeNex
                 textBox_ZhuanSu_S.Text = (Convert.ToDouble(trackBar_Sudu_S.Value) / 1).ToString();
             }
             // 转速设置 Set the Speed
-            maWrSiRe(SlaveAddress, 3100, speed_S);
+            maWrSiRe(SlaveAddress, ZhuanSu_Holding_S, speed_S);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("转速设置 -> " + textBox_ZhuanSu_S.Text + "转/分钟");
@@ -635,7 +635,7 @@ namespace TormeNex
                 }
             }
             // 转速设置 Set the speed
-            maWrSiRe(SlaveAddress, 3100, speed_S);
+            maWrSiRe(SlaveAddress, ZhuanSu_Holding_S, speed_S);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("转速设置 -> " + textBox_ZhuanSu_S.Text + "转/分钟");
@@ -666,7 +666,7 @@ namespace TormeNex
                     UpdateHistory("Working State -> Run");
                 }
                 // 设置运行 Set to run
-                maWrSiRe(SlaveAddress, 3102, rs);
+                maWrSiRe(SlaveAddress, QiTing_Holding_S, rs);
             }
         }
         /// <summary>
@@ -692,7 +692,7 @@ namespace TormeNex
                     UpdateHistory("Working State -> Stop");
                 }
                 // 设置停止 Set to stop
-                maWrSiRe(SlaveAddress, 3102, rs);
+                maWrSiRe(SlaveAddress, QiTing_Holding_S, rs);
             }
         }
         /// <summary>
@@ -710,7 +710,7 @@ namespace TormeNex
                 // speed setting and forces Stop, so full speed is never left on while stopped.
                 fullspeed = 1;
                 groupBox_ZhuanSuSheZhi_S.Enabled = false;
-                maWrSiRe(SlaveAddress, 3103, fullspeed);
+                maWrSiRe(SlaveAddress, Full_Address_Holding_S, fullspeed);
                 if (!radioButton_Run_S.Checked)
                 {
                     radioButton_Run_S.Checked = true;
@@ -720,7 +720,7 @@ namespace TormeNex
             {
                 fullspeed = 0;
                 groupBox_ZhuanSuSheZhi_S.Enabled = true;
-                maWrSiRe(SlaveAddress, 3103, fullspeed);
+                maWrSiRe(SlaveAddress, Full_Address_Holding_S, fullspeed);
                 if (!radioButton_Stop_S.Checked)
                 {
                     radioButton_Stop_S.Checked = true;
@@ -753,7 +753,7 @@ namespace TormeNex
             // This write runs even when the button is being unchecked. Switching direction can
             // therefore send 3101 from both handlers, and each time it carries the current value
             // of cw.
-            maWrSiRe(SlaveAddress, 3101, cw);
+            maWrSiRe(SlaveAddress, FangXiang_Holding_S, cw);
         }
 
         /// <summary>
@@ -781,7 +781,7 @@ namespace TormeNex
             //设置寄存器 3101，CW = 0，正转，CW = 1，反转
             //Set register 3101,CW = 0, correct,CW = 1, reverse
             //Direction
-            maWrSiRe(SlaveAddress, 3101, cw);
+            maWrSiRe(SlaveAddress, FangXiang_Holding_S, cw);
         }
 
         /// <summary>
@@ -794,7 +794,7 @@ namespace TormeNex
             //在这里应该要重启，以使得设备地址能够生效，机器内部正常是存储了地址，下次不用修改接口
             //It should be restarted here so that the device address can be activated. The machine normally stores the address,
             //so the interface does not need to be modified the next time
-            maWrSiRe(SlaveAddress, 3107, Convert.ToUInt16(comboBox_SheZhiDiZhi_S.Text));
+            maWrSiRe(SlaveAddress, Slave_Address_Holding_S, Convert.ToUInt16(comboBox_SheZhiDiZhi_S.Text));
             if (PortAndDeviceClass.Language == 0)
             {
                 MessageBox.Show("设备地址已变更为" + comboBox_SheZhiDiZhi_S.Text + "！程序即将重启，请将设备重启！", "提示！", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

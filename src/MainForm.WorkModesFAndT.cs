@@ -25,7 +25,7 @@ namespace TormeNex
                 {
                     // Writing 0 to 0x0FB1 selects mode 0 on the device. This is the same mode
                     // register that the T pump group writes.
-                    this.maWrSiRe(this.SlaveAddress, 0x0FB1, 0); //置0
+                    this.maWrSiRe(this.SlaveAddress, Mode_Address_Holding_F, 0); //置0
                     this.panel_QITingSheZhi_L.Visible = true;
                     this.panel_QITing_FenPei_F.Visible = false;
                     this.groupBox_LiuLiangMoShi_F.Visible = true;
@@ -44,10 +44,10 @@ namespace TormeNex
                     this.radioButton_Stop_F.Checked = true;
                     this.radioButton_Stop_F_Click(sender, e);
                     // 0x101E is cleared before the mode register is written.
-                    this.maWrSiRe(this.SlaveAddress, 0x101E, 0); //置0
+                    this.maWrSiRe(this.SlaveAddress, RS_Address_Holding_LF, 0); //置0
                     // Mode value 1 matches combo index 1, flow distribution. ReadInfo_Mode_Group_F
                     // reads this mode from base 0x1020.
-                    this.maWrSiRe(this.SlaveAddress, 0x0FB1, 1);//置1
+                    this.maWrSiRe(this.SlaveAddress, Mode_Address_Holding_F, 1);//置1
                     this.panel_QITingSheZhi_L.Visible = false;
                     this.panel_QITing_FenPei_F.Visible = true;
                     this.groupBox_LiuLiangMoShi_F.Visible = false;
@@ -61,10 +61,10 @@ namespace TormeNex
                 {
                     this.radioButton_Stop_F.Checked = true;
                     this.radioButton_Stop_F_Click(sender, e);
-                    this.maWrSiRe(this.SlaveAddress, 0x101E, 0); //置0
+                    this.maWrSiRe(this.SlaveAddress, RS_Address_Holding_LF, 0); //置0
                     // Mode value 2 matches combo index 2, time distribution. ReadInfo_Mode_Group_F
                     // reads this mode from base 0x1048.
-                    this.maWrSiRe(this.SlaveAddress, 0x0FB1, 2);//置2
+                    this.maWrSiRe(this.SlaveAddress, Mode_Address_Holding_F, 2);//置2
                     this.panel_QITingSheZhi_L.Visible = false;
                     this.panel_QITing_FenPei_F.Visible = true;
                     this.groupBox_LiuLiangMoShi_F.Visible = false;
@@ -78,10 +78,10 @@ namespace TormeNex
                 {
                     this.radioButton_Stop_F.Checked = true;
                     this.radioButton_Stop_F_Click(sender, e);
-                    this.maWrSiRe(this.SlaveAddress, 0x101E, 0); //置0
+                    this.maWrSiRe(this.SlaveAddress, RS_Address_Holding_LF, 0); //置0
                     // Mode value 3 matches combo index 3. ReadInfo_Mode_Group_F reads this mode
                     // from base 0x1066.
-                    this.maWrSiRe(this.SlaveAddress, 0x0FB1, 3);//置3
+                    this.maWrSiRe(this.SlaveAddress, Mode_Address_Holding_F, 3);//置3
                     this.panel_QITingSheZhi_L.Visible = false;
                     this.panel_QITing_FenPei_F.Visible = true;
                     this.groupBox_LiuLiangMoShi_F.Visible = false;
@@ -101,12 +101,12 @@ namespace TormeNex
         private void button_Run_F_Click(object sender, EventArgs e)
         {
             // 0x0FB9 is the run/stop register: 1 starts the pump and 0 stops it.
-            this.maWrSiRe(this.SlaveAddress, 0x0FB9, 1);
+            this.maWrSiRe(this.SlaveAddress, RS_FenPei_Address_Holding_LF, 1);
         }
 
         private void button_Stop_F_Click(object sender, EventArgs e)
         {
-            this.maWrSiRe(this.SlaveAddress, 0x0FB9, 0);
+            this.maWrSiRe(this.SlaveAddress, RS_FenPei_Address_Holding_LF, 0);
         }
         //启停操作===============================================结束
 
@@ -116,75 +116,75 @@ namespace TormeNex
             if (this.comboBox_GongZuoMoShi_F.SelectedIndex == 1) //流量分配
             {
                 //保持寄存器 4128+a+2  液量(float)，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step + 2), 2);
+                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), 2);
                 // A float takes two consecutive 16-bit registers, so two words are read and joined
                 // by convert_UshortToFloat.
                 this.textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F.Text = convert_UshortToFloat(h).ToString();
                 //保持寄存器 4128+a+6  单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step + 6), 1);
+                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 6), 1);
                 // The device stores units 1-based and the combo box is 0-based. A stored 0 gives
                 // -1, which leaves the combo box with no selection.
                 this.comboBox_YeLiangFenPei_MeiCiShuChuYeLiang_DanWei_F.SelectedIndex = n[0] - 1;
                 //保持寄存器 4128+a 流量
-                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step), 2);
+                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), 2);
                 this.textBox_YeLiangFenPei_LiuLiang_F.Text = convert_UshortToFloat(p).ToString();
                 //保持寄存器 4128+a+7 流量单位
-                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step + 7), 1);
+                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 7), 1);
                 this.comboBox_YeLiangFenPei_LiuLiang_DanWei_F.SelectedIndex = r[0] - 1;
                 //保持寄存器 4128+a+4 间隔时间
-                ushort[] t = this.maReHoRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step + 4), 1);
+                ushort[] t = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), 1);
                 // The interval is stored in tenths of a unit. For example, a raw value of 25 is
                 // shown as 2.5.
                 this.textBox_YeLiangFenPei_JianGeShiJian_F.Text = (t[0] / 10d).ToString();
                 //保持寄存器 4128+a+5 循环次数
-                ushort[] v = this.maReHoRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step + 5), 1);
+                ushort[] v = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), 1);
                 // The repeat count is a plain integer and is shown without scaling.
                 this.textBox_YeLiangFenPei_CiShu_F.Text = v[0].ToString();
             }
             else if (this.comboBox_GongZuoMoShi_F.SelectedIndex == 2) //时间分配
             {
                 //保持寄存器 4168+b+2  每次运行时间
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(0x1048 + this.temp_ZuBieB_F * ZuBie_Step + 2), 1);
+                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 2), 1);
                 // The run time per cycle is stored in hundredths. For example, a raw value of 123
                 // is shown as 1.23. The interval two registers further on uses tenths instead.
                 this.textBox_ShiJianFenPei_MeiCiYunXingShiJian_F.Text = (h[0] / 100d).ToString();
                 //保持寄存器 4168+b 流量
-                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(0x1048 + this.temp_ZuBieB_F * ZuBie_Step), 2);
+                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step), 2);
                 // In the time block, flow sits at offset 0, while the unit, interval and count sit
                 // at offsets 5, 3 and 4. These offsets differ from the flow block, so they must
                 // not be copied across.
                 this.textBox_ShiJianFenPei_LiuLiang_F.Text = convert_UshortToFloat(j).ToString();
                 //保持寄存器 4168+b+5 流量单位
-                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(0x1048 + this.temp_ZuBieB_F * ZuBie_Step + 5), 1);
+                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 5), 1);
                 this.comboBox_ShiJianFenPei_LiuLiang_DanWei_F.SelectedIndex = l[0] - 1;
                 //保持寄存器 4168+b+3 间隔时间
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(0x1048 + this.temp_ZuBieB_F * ZuBie_Step + 3), 1);
+                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 3), 1);
                 this.textBox_ShiJianFenPei_JianGeShiJian_F.Text = (n[0] / 10d).ToString();
                 //保持寄存器 4168+b+4 运行次数
-                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(0x1048 + this.temp_ZuBieB_F * ZuBie_Step + 4), 1);
+                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 4), 1);
                 this.textBox_ShiJianFenPei_YunXingCiShu_F.Text = p[0].ToString();
             }
             else if (this.comboBox_GongZuoMoShi_F.SelectedIndex == 3) //液量分配
             {
                 //保持寄存器 4198+a+2  液量(float)，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step + 2), 2);
+                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), 2);
                 // This block uses the same offsets as the flow block at 0x1020 and the same
                 // A-group stride, temp_ZuBieA_F.
                 this.textBox_FuZhiFenPei_ZongYeLiang_F.Text = convert_UshortToFloat(h).ToString();
                 //保持寄存器 4198+a+6  单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step + 6), 1);
+                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 6), 1);
                 this.comboBox_FuZhiFenPei_ZongYeLiang_DanWei_F.SelectedIndex = n[0] - 1;
                 //保持寄存器 4198+a 流量
-                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step), 2);
+                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), 2);
                 this.textBox_FuZhiFenPei_LiuLiang_F.Text = convert_UshortToFloat(p).ToString();
                 //保持寄存器 4198+a+7 流量单位
-                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step + 7), 1);
+                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 7), 1);
                 this.comboBox_FuZhiFenPei_LiuLiang_DanWei_F.SelectedIndex = r[0] - 1;
                 //保持寄存器 4198+a+4 间隔时间
-                ushort[] t = this.maReHoRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step + 4), 1);
+                ushort[] t = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), 1);
                 this.textBox_FuZhiFenPei_JianGeShiJian_F.Text = (t[0] / 10d).ToString();
                 //保持寄存器 4198+a+5 循环次数
-                ushort[] v = this.maReHoRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step + 5), 1);
+                ushort[] v = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), 1);
                 this.textBox_FuZhiFenPei_YunXingCiShu_F.Text = v[0].ToString();
             }
         }
@@ -387,14 +387,14 @@ namespace TormeNex
             // The unit is written before the value, at offset 6. It is converted back from the
             // 0-based combo index to the device's 1-based unit. The float then goes to offsets 2
             // and 3.
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step + 6), Convert.ToUInt16(this.comboBox_YeLiangFenPei_MeiCiShuChuYeLiang_DanWei_F.SelectedIndex + 1));
-            this.maWrMuRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step + 2), h, 1);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 6), Convert.ToUInt16(this.comboBox_YeLiangFenPei_MeiCiShuChuYeLiang_DanWei_F.SelectedIndex + 1));
+            this.maWrMuRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), h, 1);
         }
         private void button_YeLiangFenPei_LiuLiang_F_Click(object sender, EventArgs e)
         {
             ushort[] h = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_YeLiangFenPei_LiuLiang_F.Text));
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step + 7), Convert.ToUInt16(this.comboBox_YeLiangFenPei_LiuLiang_DanWei_F.SelectedIndex + 1));
-            this.maWrMuRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step), h, 1);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 7), Convert.ToUInt16(this.comboBox_YeLiangFenPei_LiuLiang_DanWei_F.SelectedIndex + 1));
+            this.maWrMuRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), h, 1);
         }
         private void button_YeLiangFenPei_ShiJian_F_Click(object sender, EventArgs e)
         {
@@ -403,13 +403,13 @@ namespace TormeNex
             // or above 65535, which is an input above 6553.5.
             float num = Convert.ToSingle(this.textBox_YeLiangFenPei_JianGeShiJian_F.Text) * 10f;
             ushort r = Convert.ToUInt16(num);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step + 4), r);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), r);
         }
         private void button_YeLiangFenPei_CiShu_F_Click(object sender, EventArgs e)
         {
             // This must be a whole number from 0 to 65535. Otherwise Convert.ToUInt16 throws.
             ushort h = Convert.ToUInt16(this.textBox_YeLiangFenPei_CiShu_F.Text);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_F * ZuBie_Step + 5), h);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), h);
         }
         private void button_ShiJianFenPei_F_Click(object sender, EventArgs e)
         {
@@ -425,28 +425,28 @@ namespace TormeNex
             // 655.35, since anything above it overflows the 16-bit register and throws.
             float num = Convert.ToSingle(this.textBox_ShiJianFenPei_MeiCiYunXingShiJian_F.Text) * 100f;
             ushort r = Convert.ToUInt16(num);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1048 + this.temp_ZuBieB_F * ZuBie_Step + 2), r);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 2), r);
         }
         private void button_ShiJianFenPei_LiuLiang_F_Click(object sender, EventArgs e)
         {
             ushort[] h = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_ShiJianFenPei_LiuLiang_F.Text));
             // In the time block, the flow unit is at offset 5 and the float flow is at offsets 0
             // and 1.
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1048 + this.temp_ZuBieB_F * ZuBie_Step + 5), Convert.ToUInt16(this.comboBox_ShiJianFenPei_LiuLiang_DanWei_F.SelectedIndex + 1));
-            this.maWrMuRe(this.SlaveAddress, (ushort)(0x1048 + this.temp_ZuBieB_F * ZuBie_Step), h, 1);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 5), Convert.ToUInt16(this.comboBox_ShiJianFenPei_LiuLiang_DanWei_F.SelectedIndex + 1));
+            this.maWrMuRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step), h, 1);
         }
         private void button_ShiJianFenPei_JianGeShiJian_F_Click(object sender, EventArgs e)
         {
             // The interval is in tenths here as well, at offset 3 of the time block.
             float num = Convert.ToSingle(this.textBox_ShiJianFenPei_JianGeShiJian_F.Text) * 10f;
             ushort r = Convert.ToUInt16(num);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1048 + this.temp_ZuBieB_F * ZuBie_Step + 3), r);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 3), r);
         }
         private void button_ShiJianFenPei_YunXingCiShu_F_Click(object sender, EventArgs e)
         {
             ushort h = Convert.ToUInt16(this.textBox_ShiJianFenPei_YunXingCiShu_F.Text);
             // The run count goes to offset 4 of the time block.
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1048 + this.temp_ZuBieB_F * ZuBie_Step + 4), h);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 4), h);
         }
         //辅助分配
         private void button_FuZhiFenPei_F_Click(object sender, EventArgs e)
@@ -462,26 +462,26 @@ namespace TormeNex
             ushort[] h = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_FuZhiFenPei_ZongYeLiang_F.Text));
             // This block uses the flow-block layout: unit at offset 6, float at offsets 2 and 3,
             // all based on 0x1066.
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step + 6), Convert.ToUInt16(this.comboBox_FuZhiFenPei_ZongYeLiang_DanWei_F.SelectedIndex + 1));
-            this.maWrMuRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step + 2), h, 1);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 6), Convert.ToUInt16(this.comboBox_FuZhiFenPei_ZongYeLiang_DanWei_F.SelectedIndex + 1));
+            this.maWrMuRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), h, 1);
         }
         private void button_FuZhiFenPei_LiuLiang_F_Click(object sender, EventArgs e)
         {
             ushort[] h = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_FuZhiFenPei_LiuLiang_F.Text));
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step + 7), Convert.ToUInt16(this.comboBox_FuZhiFenPei_LiuLiang_DanWei_F.SelectedIndex + 1));
-            this.maWrMuRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step), h, 1);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 7), Convert.ToUInt16(this.comboBox_FuZhiFenPei_LiuLiang_DanWei_F.SelectedIndex + 1));
+            this.maWrMuRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), h, 1);
         }
         private void button_FuZhiFenPei_JianGeShiJian_F_Click(object sender, EventArgs e)
         {
             // Tenths, the same as the other intervals. For example, 0.5 becomes 5.
             float num = Convert.ToSingle(this.textBox_FuZhiFenPei_JianGeShiJian_F.Text) * 10f;
             ushort r = Convert.ToUInt16(num);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step + 4), r);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), r);
         }
         private void button_FuZhiFenPei_YunXingCiShu_F_Click(object sender, EventArgs e)
         {
             ushort h = Convert.ToUInt16(this.textBox_FuZhiFenPei_YunXingCiShu_F.Text);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(0x1066 + this.temp_ZuBieA_F * ZuBie_Step + 5), h);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), h);
         }
         //================层位=========================结束
 
@@ -497,17 +497,17 @@ namespace TormeNex
             if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 0) //仅注入
             {
                 //保持寄存器 4128+a  液量，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_T), 2);
+                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T), 2);
                 this.textBox_YeLiang_T.Text = convert_UshortToFloat(h).ToString();
                 //保持寄存器 4128+a+4  单位
-                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_T + 4), 1);
+                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T + 4), 1);
                 // The volume unit is stored 1-based, like the F-group units.
                 this.comboBox_YeLiang_T.SelectedIndex = j[0] - 1;
                 //保持寄存器 4128+a+2 流量大小
-                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_T + 2), 2);
+                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T + 2), 2);
                 this.textBox_ZhuRuLiuSu_T.Text = convert_UshortToFloat(l).ToString();
                 //保持寄存器 4128+a+2+3 流量单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(0x1020 + this.temp_ZuBieA_T + 2 + 3), 1);
+                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T + 2 + 3), 1);
                 // The flow-unit index is used as stored, without the minus one applied to the
                 // volume unit above.
                 this.comboBox_ZhuRuLiuSu_T.SelectedIndex = n[0];
@@ -515,61 +515,61 @@ namespace TormeNex
             else if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 1) //仅抽取
             {
                 //保持寄存器 4146+a  液量，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(0x1032 + this.temp_ZuBieA_T), 2);
+                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T), 2);
                 this.textBox_YeLiang_T.Text = convert_UshortToFloat(h).ToString();
                 //保持寄存器 4146+a+4  单位
-                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(0x1032 + this.temp_ZuBieA_T + 4), 1);
+                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T + 4), 1);
                 this.comboBox_YeLiang_T.SelectedIndex = j[0] - 1;
                 //保持寄存器 4146+a+2 流量大小
-                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(0x1032 + this.temp_ZuBieA_T + 2), 2);
+                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T + 2), 2);
                 this.textBox_ChouQuLiuSu_T.Text = convert_UshortToFloat(l).ToString();
                 //保持寄存器 4146+a+2+3 流量单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(0x1032 + this.temp_ZuBieA_T + 2 + 3), 1);
+                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T + 2 + 3), 1);
                 this.comboBox_ChouQuLiuSu_T.SelectedIndex = n[0];
             }
             else if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 2) //抽取/注入
             {
                 //保持寄存器 4164+b  液量，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(0x1044 + this.temp_ZuBieB_T), 2);
+                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T), 2);
                 // In the two combined modes, injection flow is at offset 2 and extraction flow at
                 // offset 4. Both are floats, with their units at offsets 7 and 8, and the volume
                 // unit is at offset 6.
                 this.textBox_YeLiang_T.Text = convert_UshortToFloat(h).ToString();
                 //保持寄存器 4164+b+6  单位
-                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(0x1044 + this.temp_ZuBieB_T + 6), 1);
+                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 6), 1);
                 this.comboBox_YeLiang_T.SelectedIndex = j[0] - 1;
                 //保持寄存器 4164+b+2 注入流量大小
-                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(0x1044 + this.temp_ZuBieB_T + 2), 2);
+                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 2), 2);
                 this.textBox_ZhuRuLiuSu_T.Text = convert_UshortToFloat(l).ToString();
                 //保持寄存器 4164+b+2+5 注入流量单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(0x1044 + this.temp_ZuBieB_T + 2 + 5), 1);
+                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 2 + 5), 1);
                 this.comboBox_ZhuRuLiuSu_T.SelectedIndex = n[0];
                 //保持寄存器 4164+b+4 抽取流量大小
-                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(0x1044 + this.temp_ZuBieB_T + 4), 2);
+                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 4), 2);
                 this.textBox_ChouQuLiuSu_T.Text = convert_UshortToFloat(p).ToString();
                 //保持寄存器 4164+b+4+4 抽取流量单位
-                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(0x1044 + this.temp_ZuBieB_T + 4 + 4), 1);
+                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 4 + 4), 1);
                 this.comboBox_ChouQuLiuSu_T.SelectedIndex = r[0];
             }
             else if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 3) //注入/抽取
             {
                 //保持寄存器 4194+b  液量，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(0x1062 + this.temp_ZuBieB_T), 2);
+                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T), 2);
                 this.textBox_YeLiang_T.Text = convert_UshortToFloat(h).ToString();
                 //保持寄存器 4194+b+6  单位
-                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(0x1062 + this.temp_ZuBieB_T + 6), 1);
+                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 6), 1);
                 this.comboBox_YeLiang_T.SelectedIndex = j[0] - 1;
                 //保持寄存器 4194+b+2 注入流量大小
-                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(0x1062 + this.temp_ZuBieB_T + 2), 2);
+                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 2), 2);
                 this.textBox_ZhuRuLiuSu_T.Text = convert_UshortToFloat(l).ToString();
                 //保持寄存器 4194+b+2+5 注入流量单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(0x1062 + this.temp_ZuBieB_T + 2 + 5), 1);
+                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 2 + 5), 1);
                 this.comboBox_ZhuRuLiuSu_T.SelectedIndex =n[0];
                 //保持寄存器 4194+b+4 抽取流量大小
-                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(0x1062 + this.temp_ZuBieB_T + 4), 2);
+                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 4), 2);
                 this.textBox_ChouQuLiuSu_T.Text = convert_UshortToFloat(p).ToString();
                 //保持寄存器 4194+b+4+4 抽取流量单位
-                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(0x1062 + this.temp_ZuBieB_T + 4 + 4), 1);
+                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 4 + 4), 1);
                 this.comboBox_ChouQuLiuSu_T.SelectedIndex = r[0];
             }
         }
@@ -590,7 +590,7 @@ namespace TormeNex
             {
                 // The T group writes the same mode register, 0x0FB1, as the F group. Here the
                 // written value equals the combo index, from 0 to 4.
-                maWrSiRe(this.SlaveAddress, 0x0FB1, 0);
+                maWrSiRe(this.SlaveAddress, GongZuoMoShi_Address_Holding_T, 0);
                 this.groupBox_MoShiCaoZuo_T.Text = "仅注入模式";
                 this.groupBox_MoShiCaoZuo_T.Visible = true;
                 this.panel_ZuBie_T.Visible = true;
@@ -599,7 +599,7 @@ namespace TormeNex
             }
             else if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 1)
             {
-                maWrSiRe(this.SlaveAddress, 0x0FB1, 1);
+                maWrSiRe(this.SlaveAddress, GongZuoMoShi_Address_Holding_T, 1);
                 this.groupBox_MoShiCaoZuo_T.Text = "仅抽取模式";
                 this.groupBox_MoShiCaoZuo_T.Visible = true;
                 this.panel_ZuBie_T.Visible = true;
@@ -608,7 +608,7 @@ namespace TormeNex
             }
             else if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 2)
             {
-                maWrSiRe(this.SlaveAddress, 0x0FB1, 2);
+                maWrSiRe(this.SlaveAddress, GongZuoMoShi_Address_Holding_T, 2);
                 this.groupBox_MoShiCaoZuo_T.Text = "抽取/注入模式";
                 this.groupBox_MoShiCaoZuo_T.Visible = true;
                 this.panel_ZuBie_T.Visible = true;
@@ -617,7 +617,7 @@ namespace TormeNex
             }
             else if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 3)
             {
-                maWrSiRe(this.SlaveAddress, 0x0FB1, 3);
+                maWrSiRe(this.SlaveAddress, GongZuoMoShi_Address_Holding_T, 3);
                 this.groupBox_MoShiCaoZuo_T.Text = "注入/抽取模式";
                 this.groupBox_MoShiCaoZuo_T.Visible = true;
                 this.panel_ZuBie_T.Visible = true;
@@ -628,7 +628,7 @@ namespace TormeNex
             {
                 // Mode 4 has no group or volume-block registers. Its panels take over, and the
                 // flow-rate list is reset to its first entry.
-                maWrSiRe(this.SlaveAddress, 0x0FB1, 4);
+                maWrSiRe(this.SlaveAddress, GongZuoMoShi_Address_Holding_T, 4);
                 this.groupBox_MoShiCaoZuo_T.Text = "(无效)";
                 this.groupBox_MoShiCaoZuo_T.Visible = false;
                 this.panel_ZuBie_T.Visible = false;
