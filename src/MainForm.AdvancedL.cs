@@ -407,7 +407,7 @@ namespace TormeNex
                         // 4022, flow rate to 4015, run/stop to 4126, then direction to 4023.
                         maWrSiRe(pumpNumber_temp_L, DanWei_Address_Holding_LF, speedUnit_temp_L);
 
-                        maWrMuRe(pumpNumber_temp_L, LiuLiang_Address_Holding_LF, speed_temp_L, (ushort)1);
+                        maWrMuRe(pumpNumber_temp_L, LiuLiang_Address_Holding_LF, speed_temp_L, 1);
 
                         maWrSiRe(pumpNumber_temp_L, RS_Address_Holding_LF, status_temp_L);
 
@@ -477,7 +477,7 @@ namespace TormeNex
 
                             maWrSiRe(pumpNumber_temp_L, DanWei_Address_Holding_LF, speedUnit_temp_L);
 
-                            maWrMuRe(pumpNumber_temp_L, LiuLiang_Address_Holding_LF, speed_temp_L, (ushort)1);
+                            maWrMuRe(pumpNumber_temp_L, LiuLiang_Address_Holding_LF, speed_temp_L, 1);
 
                             maWrSiRe(pumpNumber_temp_L, RS_Address_Holding_LF, status_temp_L);
 
@@ -1135,7 +1135,7 @@ namespace TormeNex
             test_float += 0.5f;
             ushort[] buff2 = convert_FloatToUshort(test_float);
             maWrSiRe(1, DanWei_Address_Holding_LF, 2);
-            maWrMuRe(1, LiuLiang_Address_Holding_LF, buff2, (ushort)1);
+            maWrMuRe(1, LiuLiang_Address_Holding_LF, buff2, 1);
             maWrSiRe(1, CW_Address_Holding_LF, 1);
             maWrSiRe(1, RS_Address_Holding_LF, 1);
 

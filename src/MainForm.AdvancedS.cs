@@ -848,7 +848,7 @@ namespace TormeNex
             // Speed is rounded to one decimal, then capped at the model maximum. A value of 0
             // becomes 0.1, so a step never sends speed 0. For example, 12.34 becomes 12.3.
             int item = Convert.ToInt32(Convert.ToSingle(value) * 10);
-            float item_float = (float)(item / 10f);
+            float item_float = item / 10f;
             if (item_float >= MAX_ZhuSu_S_Advanced)
             {
                 item_float = MAX_ZhuSu_S_Advanced;

@@ -198,8 +198,7 @@ namespace TormeNex
 		{
 			UInt16[] RUshort;
 			RUshort = maReHoRe(SlaveAddress, ZhuSheQiBianHao_Address_Holding_T, 1);//当前规格注射器
-			Single[] temp = new Single[2];
-			temp = GetSyringeMaxMin_T(RUshort[0]);
+			Single[] temp = GetSyringeMaxMin_T(RUshort[0]);
 			textBox_ZuiDaLiuSu_T.Text = temp[0].ToString();
 			textBox_ZuiXiaoLiuSu_T.Text = temp[1].ToString();
 		}
@@ -207,8 +206,7 @@ namespace TormeNex
 		{
 			UInt16[] RUshort;
 			RUshort = maReHoRe(SlaveAddress, ZhuSheQiBianHao_Address_Holding_T, 1);//当前规格注射器
-			Single[] temp = new Single[2];
-			temp = GetSyringeMaxMin_T(RUshort[0]);
+			Single[] temp = GetSyringeMaxMin_T(RUshort[0]);
 			textBox_ZuiDaLiuSu_T.Text = temp[0].ToString();
 			textBox_ZuiXiaoLiuSu_T.Text = temp[1].ToString();
 		}
@@ -229,7 +227,7 @@ namespace TormeNex
     		// product wins. If no name matches, all three factors stay 0.
     		if (product.Contains("TYD01") || product.Contains("TYD02") || product.Contains("TSD01") || product.Contains("TSD02"))
     		{
-    			LatiformParm = (Single)6400;
+    			LatiformParm = 6400;
     			LatiformRadius = 2;
 				// For num outside 1..82 no case matches, so LatiformNum stays 0.
 				switch (num)
@@ -482,7 +480,7 @@ namespace TormeNex
 						break;
 				}
     		}else if (product.Contains("TYD03") || product.Contains("TSD03")) {
-    			LatiformParm = (Single)16000;
+    			LatiformParm = 16000;
     			LatiformRadius = (Single)2.5;
 				switch (num)
 				{
@@ -734,7 +732,7 @@ namespace TormeNex
 						break;
 				}
     		}else if (product.Contains("TFD01")) {
-    			LatiformParm = (Single)3200;
+    			LatiformParm = 3200;
     			LatiformRadius = 1;
 				switch (num)
 				{
@@ -1012,8 +1010,7 @@ namespace TormeNex
 			maWrSiRe(SlaveAddress, QiDongFenPei_Address_Holding_T, 1);//启动规格注射器
 			if(radioButton_GuoCheng_BianSuMoShi_T.Checked)//已设置变速过程模式
 			{
-				UInt16[] value_Uint16 = new UInt16[2];
-            	value_Uint16 = convert_FloatToUshort(Convert.ToSingle(textBox_BianSu_LiuSu_T.Text));
+				UInt16[] value_Uint16 = convert_FloatToUshort(Convert.ToSingle(textBox_BianSu_LiuSu_T.Text));
             	// The rate is a float split across two registers starting at 4015.
             	maWrMuRe(SlaveAddress, 4015, value_Uint16, 1);
 				maWrSiRe(SlaveAddress, 4022, Convert.ToUInt16(comboBox_BianSu_LiuSu_T.SelectedIndex));//设置单位
@@ -1075,8 +1072,7 @@ namespace TormeNex
 			if(comboBox_GongZuoMoShi_T.SelectedIndex == 4)
 			{//如果是注射器模式
 				BianSu_BuChang_T += Convert.ToSingle(textBox_BianSu_BuChang_T.Text);
-				UInt16[] value_Uint16 = new UInt16[2];
-            	value_Uint16 = convert_FloatToUshort(Convert.ToSingle(textBox_BianSu_LiuSu_T.Text) + BianSu_BuChang_T);
+				UInt16[] value_Uint16 = convert_FloatToUshort(Convert.ToSingle(textBox_BianSu_LiuSu_T.Text) + BianSu_BuChang_T);
             	maWrMuRe(SlaveAddress, 4015, value_Uint16, 1);
 			}
 		}
