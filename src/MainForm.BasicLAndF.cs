@@ -274,8 +274,8 @@ namespace TormeNex
         private void button_QingKongLeiJiYeLiang_L_Click(object sender, EventArgs e)
         {
             // Two zero registers clear the 32-bit total-volume counter at 4802.
-            ushort[] sdf1 = { 0, 0 };
-            maWrMuRe(SlaveAddress, LeiJiYeLiang_Holding_LF, sdf1, 0);
+            ushort[] RUshort_GuanHao = { 0, 0 };
+            maWrMuRe(SlaveAddress, LeiJiYeLiang_Holding_LF, RUshort_GuanHao, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计液量清零！");
@@ -289,8 +289,8 @@ namespace TormeNex
         private void button_QingKongFenZhuangCiShu_L_Click(object sender, EventArgs e)
         {
             // Two zero registers clear the 32-bit cycle counter at 4800.
-            ushort[] sdf1 = { 0, 0 };
-            maWrMuRe(SlaveAddress, FenZhuangCiShu_Holding_LF, sdf1, 0);
+            ushort[] RUshort_GuanHao = { 0, 0 };
+            maWrMuRe(SlaveAddress, FenZhuangCiShu_Holding_LF, RUshort_GuanHao, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计次数清零！");
@@ -308,43 +308,43 @@ namespace TormeNex
         /// </summary>
         private void button_HuoQuSheBeiZhuangTai_L_Click(object sender, EventArgs e)
         {
-            ushort[] sdf1 = maReHoRe(SlaveAddress, RuanGuanHao_Address_Holding_LF, 1);//软管型号
+            ushort[] RUshort_GuanHao = maReHoRe(SlaveAddress, RuanGuanHao_Address_Holding_LF, 1);//软管型号
             // The current speed spans two input registers and is decoded as a float.
-            ushort[] sdf2 = maReInRe(SlaveAddress, ZhuanSu_Address_Input_LF, 2);//当前转速
-            string xzhf = convert_UshortToFloat(sdf2).ToString();
-            ushort[] sdf3 = maReInRe(SlaveAddress, McuWenDu_Address_Input_LF, 1);//主控芯片温度
-            ushort[] sdf4 = maReHoRe(SlaveAddress, 4032, 2);//当前步数
-            ushort[] sdf5 = maReInRe(SlaveAddress, KaiJiZongShiJian_Address_Input_LF, 2);//开机总时间
+            ushort[] RUshort_ZhuanSu = maReInRe(SlaveAddress, ZhuanSu_Address_Input_LF, 2);//当前转速
+            string zhuanSu = convert_UshortToFloat(RUshort_ZhuanSu).ToString();
+            ushort[] RUshort_WenDu = maReInRe(SlaveAddress, McuWenDu_Address_Input_LF, 1);//主控芯片温度
+            ushort[] RUshort_BuShu = maReHoRe(SlaveAddress, 4032, 2);//当前步数
+            ushort[] RUshort_KaiJi = maReInRe(SlaveAddress, KaiJiZongShiJian_Address_Input_LF, 2);//开机总时间
             // The uptime is a 32-bit count of seconds. ToInt32 throws above int.MaxValue. For
             // example, 90061 seconds shows as 1 day 1 hour 1 minute 1 second.
-            TimeSpan ts1 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(sdf5)));
-            ushort[] sdf6 = maReInRe(SlaveAddress, YunXingZongShiJian_Address_Input_LF, 2);//系统工作时间
+            TimeSpan ts1 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(RUshort_KaiJi)));
+            ushort[] RUshort_GongZuo = maReInRe(SlaveAddress, YunXingZongShiJian_Address_Input_LF, 2);//系统工作时间
             // The working time is decoded the same way as the uptime: two registers in seconds,
             // passed through ToInt32.
-            TimeSpan ts2 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(sdf6)));
-            ushort[] sdf7 = maReInRe(SlaveAddress, KaiJiZongCiShu_Address_Input_LF, 2);//开机次数
-            ushort[] sdf8 = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, 2);
-            float xs = convert_UshortToFloat(sdf8);
+            TimeSpan ts2 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(RUshort_GongZuo)));
+            ushort[] RUshort_CiShu = maReInRe(SlaveAddress, KaiJiZongCiShu_Address_Input_LF, 2);//开机次数
+            ushort[] RUshort_XiShu = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, 2);
+            float xs = convert_UshortToFloat(RUshort_XiShu);
             if (PortAndDeviceClass.Language == 0)
             {
-                UpdateHistory("当前软管型号：" + convert_UshortToGuanHao(sdf1[0]));
-                UpdateHistory("当前流量的转速：" + xzhf + "转/分钟");
-                UpdateHistory("当前主控芯片温度：" + sdf3[0].ToString() + "摄氏度");
-                UpdateHistory("当前简易分装步数：" + convert_UshortToUlong(sdf4).ToString());
+                UpdateHistory("当前软管型号：" + convert_UshortToGuanHao(RUshort_GuanHao[0]));
+                UpdateHistory("当前流量的转速：" + zhuanSu + "转/分钟");
+                UpdateHistory("当前主控芯片温度：" + RUshort_WenDu[0].ToString() + "摄氏度");
+                UpdateHistory("当前简易分装步数：" + convert_UshortToUlong(RUshort_BuShu).ToString());
                 UpdateHistory("系统开机总时间：" + ts1.Days.ToString() + "天" + ts1.Hours.ToString() + "时" + ts1.Minutes.ToString() + "分" + ts1.Seconds + "秒");
                 UpdateHistory("系统工作总时间：" + ts2.Days.ToString() + "天" + ts2.Hours.ToString() + "时" + ts2.Minutes.ToString() + "分" + ts2.Seconds + "秒");
-                UpdateHistory("系统开机次数：" + convert_UshortToUlong(sdf7).ToString() + "次");
+                UpdateHistory("系统开机次数：" + convert_UshortToUlong(RUshort_CiShu).ToString() + "次");
                 UpdateHistory("流量系数：" + xs.ToString());
             }
             if (PortAndDeviceClass.Language == 1)
             {
-                UpdateHistory("Tube Model：" + (convert_UshortToGuanHao(sdf1[0])));
-                UpdateHistory("Speed：" + xzhf);
-                UpdateHistory("MCU Temp：" + (sdf3[0].ToString()) + "℃");
-                UpdateHistory("The Steps Of Filling ：" + convert_UshortToUlong(sdf4).ToString());
+                UpdateHistory("Tube Model：" + (convert_UshortToGuanHao(RUshort_GuanHao[0])));
+                UpdateHistory("Speed：" + zhuanSu);
+                UpdateHistory("MCU Temp：" + (RUshort_WenDu[0].ToString()) + "℃");
+                UpdateHistory("The Steps Of Filling ：" + convert_UshortToUlong(RUshort_BuShu).ToString());
                 UpdateHistory("Total Time Of Starting ：" + ts1.Days.ToString() +"Day"+ ts1.Hours.ToString() +"Hour"+ ts1.Minutes.ToString() + "Min" + ts1.Seconds + "Sec");
                 UpdateHistory("Total Time Of Working ：" + ts2.Days.ToString() + "Day" + ts2.Hours.ToString() + "Hour" + ts2.Minutes.ToString() + "Min" + ts2.Seconds + "Sec");
-                UpdateHistory("Times Of Starting：" + convert_UshortToUlong(sdf7).ToString() + "Times");
+                UpdateHistory("Times Of Starting：" + convert_UshortToUlong(RUshort_CiShu).ToString() + "Times");
                 UpdateHistory("Flow Coeficient：" + xs.ToString());
             }
         }
@@ -728,8 +728,8 @@ namespace TormeNex
 
         private void button_QingKongLeiJiYeLiang_F_Click(object sender, EventArgs e)
         {
-            ushort[] sdf1 = { 0, 0 };
-            maWrMuRe(SlaveAddress, LeiJiYeLiang_Holding_LF, sdf1, 0);
+            ushort[] RUshort_GuanHao = { 0, 0 };
+            maWrMuRe(SlaveAddress, LeiJiYeLiang_Holding_LF, RUshort_GuanHao, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计液量清零！");
@@ -742,8 +742,8 @@ namespace TormeNex
 
         private void button_QingKongFenZhuangCiShu_F_Click(object sender, EventArgs e)
         {
-            ushort[] sdf1 = { 0, 0 };
-            maWrMuRe(SlaveAddress, FenZhuangCiShu_Holding_LF, sdf1, 0);
+            ushort[] RUshort_GuanHao = { 0, 0 };
+            maWrMuRe(SlaveAddress, FenZhuangCiShu_Holding_LF, RUshort_GuanHao, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计次数清零！");
@@ -756,40 +756,40 @@ namespace TormeNex
 
         private void button_HuoQuSheBeiZhuangTai_F_Click(object sender, EventArgs e)
         {
-            ushort[] sdf1 = maReHoRe(SlaveAddress, RuanGuanHao_Address_Holding_LF, 1);//软管型号
-            ushort[] sdf2 = maReInRe(SlaveAddress, ZhuanSu_Address_Input_LF, 2);//当前转速
-            string xzhf =convert_UshortToFloat(sdf2).ToString();
-            ushort[] sdf3 = maReInRe(SlaveAddress, McuWenDu_Address_Input_LF, 1);//主控芯片温度
-            ushort[] sdf4 = maReHoRe(SlaveAddress, 4032, 2);//当前步数
-            ushort[] sdf5 = maReInRe(SlaveAddress, KaiJiZongShiJian_Address_Input_LF, 2);//开机总时间
+            ushort[] RUshort_GuanHao = maReHoRe(SlaveAddress, RuanGuanHao_Address_Holding_LF, 1);//软管型号
+            ushort[] RUshort_ZhuanSu = maReInRe(SlaveAddress, ZhuanSu_Address_Input_LF, 2);//当前转速
+            string zhuanSu =convert_UshortToFloat(RUshort_ZhuanSu).ToString();
+            ushort[] RUshort_WenDu = maReInRe(SlaveAddress, McuWenDu_Address_Input_LF, 1);//主控芯片温度
+            ushort[] RUshort_BuShu = maReHoRe(SlaveAddress, 4032, 2);//当前步数
+            ushort[] RUshort_KaiJi = maReInRe(SlaveAddress, KaiJiZongShiJian_Address_Input_LF, 2);//开机总时间
             // The 32-bit seconds counter goes through ToInt32, which throws once the count exceeds
             // int.MaxValue.
-            TimeSpan ts1 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(sdf5)));
-            ushort[] sdf6 = maReInRe(SlaveAddress, YunXingZongShiJian_Address_Input_LF, 2);//系统工作时间
-            TimeSpan ts2 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(sdf6)));
-            ushort[] sdf7 = maReInRe(SlaveAddress, KaiJiZongCiShu_Address_Input_LF, 2);//开机次数
-            ushort[] sdf8 = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, 2);
-            float xs = convert_UshortToFloat(sdf8);
+            TimeSpan ts1 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(RUshort_KaiJi)));
+            ushort[] RUshort_GongZuo = maReInRe(SlaveAddress, YunXingZongShiJian_Address_Input_LF, 2);//系统工作时间
+            TimeSpan ts2 = new TimeSpan(0, 0, System.Convert.ToInt32(convert_UshortToUlong(RUshort_GongZuo)));
+            ushort[] RUshort_CiShu = maReInRe(SlaveAddress, KaiJiZongCiShu_Address_Input_LF, 2);//开机次数
+            ushort[] RUshort_XiShu = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_LF, 2);
+            float xs = convert_UshortToFloat(RUshort_XiShu);
             if (PortAndDeviceClass.Language == 0)
             {
-                UpdateHistory("当前软管型号：" + convert_UshortToGuanHao(sdf1[0]));
-                UpdateHistory("当前流量的转速：" + xzhf + "转/分钟");
-                UpdateHistory("当前主控芯片温度：" + sdf3[0].ToString() + "摄氏度");
-                UpdateHistory("当前简易分装步数：" + convert_UshortToUlong(sdf4).ToString());
+                UpdateHistory("当前软管型号：" + convert_UshortToGuanHao(RUshort_GuanHao[0]));
+                UpdateHistory("当前流量的转速：" + zhuanSu + "转/分钟");
+                UpdateHistory("当前主控芯片温度：" + RUshort_WenDu[0].ToString() + "摄氏度");
+                UpdateHistory("当前简易分装步数：" + convert_UshortToUlong(RUshort_BuShu).ToString());
                 UpdateHistory("系统开机总时间：" + ts1.Days.ToString() + "天" + ts1.Hours.ToString() + "时" + ts1.Minutes.ToString() + "分" + ts1.Seconds + "秒");
                 UpdateHistory("系统工作总时间：" + ts2.Days.ToString() + "天" + ts2.Hours.ToString() + "时" + ts2.Minutes.ToString() + "分" + ts2.Seconds + "秒");
-                UpdateHistory("系统开机次数：" + convert_UshortToUlong(sdf7).ToString() + "次");
+                UpdateHistory("系统开机次数：" + convert_UshortToUlong(RUshort_CiShu).ToString() + "次");
                 UpdateHistory("流量系数：" + xs.ToString());
             }
             else
             {
-                UpdateHistory("Tube Model：" + (convert_UshortToGuanHao(sdf1[0])));
-                UpdateHistory("Speed：" + xzhf+"rpm");
-                UpdateHistory("MCU Temp：" + (sdf3[0].ToString())+"℃");
-                UpdateHistory("The Steps Of Filling ：" + convert_UshortToUlong(sdf4).ToString());
+                UpdateHistory("Tube Model：" + (convert_UshortToGuanHao(RUshort_GuanHao[0])));
+                UpdateHistory("Speed：" + zhuanSu+"rpm");
+                UpdateHistory("MCU Temp：" + (RUshort_WenDu[0].ToString())+"℃");
+                UpdateHistory("The Steps Of Filling ：" + convert_UshortToUlong(RUshort_BuShu).ToString());
                 UpdateHistory("Total Time Of Starting ：" + ts1.Days.ToString() + "Day" + ts1.Hours.ToString() + "Hour" + ts1.Minutes.ToString() + "Min" + ts1.Seconds + "Sec");
                 UpdateHistory("Total Time Of Working ：" + ts2.Days.ToString() + "Day" + ts2.Hours.ToString() + "Hour" + ts2.Minutes.ToString() + "Min" + ts2.Seconds + "Sec");
-                UpdateHistory("Times Of Starting：" + convert_UshortToUlong(sdf7).ToString() + "Times");
+                UpdateHistory("Times Of Starting：" + convert_UshortToUlong(RUshort_CiShu).ToString() + "Times");
                 UpdateHistory("Flow Coeficient：" + xs.ToString());
             }
         }

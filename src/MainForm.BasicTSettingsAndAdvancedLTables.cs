@@ -86,17 +86,17 @@ namespace TormeNex
         //注射器模式：实时修改运行时间小时文本框值(99)
         public void ChangeValue_Shi_T(string value)
         {
-            float d = Convert.ToSingle(value);
+            float number = Convert.ToSingle(value);
             // The cast to ushort drops the fraction, so 12.7 becomes 12. A negative or very large
             // input does not clamp cleanly, because the cast is unchecked and only the upper bound
             // is tested.
-            ushort a = (ushort)d;
+            ushort shi = (ushort)number;
             // Hours are capped at 99, which is the largest value this field holds.
-            if (a >= 99)
+            if (shi >= 99)
             {
-                a = 99;
+                shi = 99;
             }
-            textBox_Shi_T.Text = a.ToString();
+            textBox_Shi_T.Text = shi.ToString();
         }
         //注射器模式：运行时间分钟文本框点击事件
         void textBox_Fen_T_Click(object sender, EventArgs e)
@@ -108,14 +108,14 @@ namespace TormeNex
         //注射器模式：实时修改运行时间分钟文本框值(59)
         public void ChangeValue_Fen_T(string value)
         {
-            float d = Convert.ToSingle(value);
-            ushort a = (ushort)d;
+            float number = Convert.ToSingle(value);
+            ushort fen = (ushort)number;
             // Minutes are capped at 59.
-            if (a >= 59)
+            if (fen >= 59)
             {
-                a = 59;
+                fen = 59;
             }
-            textBox_Fen_T.Text = a.ToString();
+            textBox_Fen_T.Text = fen.ToString();
         }
         //注射器模式：运行时间秒文本框点击事件
         void textBox_Miao_T_Click(object sender, EventArgs e)
@@ -127,14 +127,14 @@ namespace TormeNex
         //注射器模式：实时修改运行时间秒文本框值(59)
         public void ChangeValue_Miao_T(string value)
         {
-            float d = Convert.ToSingle(value);
-            ushort a = (ushort)d;
+            float number = Convert.ToSingle(value);
+            ushort miao = (ushort)number;
             // Seconds are capped at 59.
-            if (a >= 59)
+            if (miao >= 59)
             {
-                a = 59;
+                miao = 59;
             }
-            textBox_Miao_T.Text = a.ToString();
+            textBox_Miao_T.Text = miao.ToString();
         }
         //注射器模式：运行时间毫秒文本框点击事件
         void textBox_HaoMiao_T_Click(object sender, EventArgs e)
@@ -146,15 +146,15 @@ namespace TormeNex
         //注射器模式：实时修改运行时间毫秒文本框值(99)
         public void ChangeValue_HaoMiao_T(string value)
         {
-            float d = Convert.ToSingle(value);
-            ushort a = (ushort)d;
+            float number = Convert.ToSingle(value);
+            ushort haoMiao = (ushort)number;
             // This field is capped at 99, not 999, so it holds two digits, like hundredths of a
             // second.
-            if (a >= 99)
+            if (haoMiao >= 99)
             {
-                a = 99;
+                haoMiao = 99;
             }
-            textBox_HaoMiao_T.Text = a.ToString();
+            textBox_HaoMiao_T.Text = haoMiao.ToString();
         }
         //注射器模式：运行次数文本框点击事件
         void textBox_CiShu_T_Click(object sender, EventArgs e)
@@ -166,14 +166,14 @@ namespace TormeNex
         //注射器模式：实时修改运行次数文本框值(999)
         public void ChangeValue_CiShu_T(string value)
         {
-            float d = Convert.ToSingle(value);
-            ushort a = (ushort)d;
+            float number = Convert.ToSingle(value);
+            ushort ciShu = (ushort)number;
             // The cycle count is capped at 999.
-            if (a >= 999)
+            if (ciShu >= 999)
             {
-                a = 999;
+                ciShu = 999;
             }
-            textBox_CiShu_T.Text = a.ToString();
+            textBox_CiShu_T.Text = ciShu.ToString();
         }
 
         //注射器模式：延时与次数确认按钮点击事件
@@ -181,14 +181,14 @@ namespace TormeNex
         {
             // These fields already hold whole numbers clamped by the ChangeValue_*_T handlers. If
             // a field is empty or was never edited, Convert.ToUInt16 throws here.
-            ushort a = Convert.ToUInt16(textBox_Shi_T.Text);
-            ushort b = Convert.ToUInt16(textBox_Fen_T.Text);
-            ushort c = Convert.ToUInt16(textBox_Miao_T.Text);
-            ushort d = Convert.ToUInt16(textBox_HaoMiao_T.Text);
-            ushort f = Convert.ToUInt16(textBox_CiShu_T.Text);
+            ushort shi = Convert.ToUInt16(textBox_Shi_T.Text);
+            ushort fen = Convert.ToUInt16(textBox_Fen_T.Text);
+            ushort miao = Convert.ToUInt16(textBox_Miao_T.Text);
+            ushort haoMiao = Convert.ToUInt16(textBox_HaoMiao_T.Text);
+            ushort ciShu = Convert.ToUInt16(textBox_CiShu_T.Text);
             // The register order is fixed: hours, minutes, seconds, the two-digit fraction, then
             // the cycle count. They are written as five consecutive registers starting at 4093.
-            ushort[] cache = new ushort[5] { a, b, c, d, f };
+            ushort[] cache = new ushort[5] { shi, fen, miao, haoMiao, ciShu };
             maWrMuRe(SlaveAddress, JianGeShiJian_Address_Holding_T, cache, 0);
         }
         //注射器模式：累计液量确认按钮点击事件

@@ -116,76 +116,76 @@ namespace TormeNex
             if (this.comboBox_GongZuoMoShi_F.SelectedIndex == 1) //流量分配
             {
                 //保持寄存器 4128+a+2  液量(float)，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), 2);
+                ushort[] meiCiShuChuYeLiang = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), 2);
                 // A float takes two consecutive 16-bit registers, so two words are read and joined
                 // by convert_UshortToFloat.
-                this.textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F.Text = convert_UshortToFloat(h).ToString();
+                this.textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F.Text = convert_UshortToFloat(meiCiShuChuYeLiang).ToString();
                 //保持寄存器 4128+a+6  单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 6), 1);
+                ushort[] meiCiShuChuYeLiang_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 6), 1);
                 // The device stores units 1-based and the combo box is 0-based. A stored 0 gives
                 // -1, which leaves the combo box with no selection.
-                this.comboBox_YeLiangFenPei_MeiCiShuChuYeLiang_DanWei_F.SelectedIndex = n[0] - 1;
+                this.comboBox_YeLiangFenPei_MeiCiShuChuYeLiang_DanWei_F.SelectedIndex = meiCiShuChuYeLiang_DanWei[0] - 1;
                 //保持寄存器 4128+a 流量
-                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), 2);
-                this.textBox_YeLiangFenPei_LiuLiang_F.Text = convert_UshortToFloat(p).ToString();
+                ushort[] liuLiang = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), 2);
+                this.textBox_YeLiangFenPei_LiuLiang_F.Text = convert_UshortToFloat(liuLiang).ToString();
                 //保持寄存器 4128+a+7 流量单位
-                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 7), 1);
-                this.comboBox_YeLiangFenPei_LiuLiang_DanWei_F.SelectedIndex = r[0] - 1;
+                ushort[] liuLiang_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 7), 1);
+                this.comboBox_YeLiangFenPei_LiuLiang_DanWei_F.SelectedIndex = liuLiang_DanWei[0] - 1;
                 //保持寄存器 4128+a+4 间隔时间
-                ushort[] t = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), 1);
+                ushort[] jianGeShiJian = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), 1);
                 // The interval is stored in tenths of a unit. For example, a raw value of 25 is
                 // shown as 2.5.
-                this.textBox_YeLiangFenPei_JianGeShiJian_F.Text = (t[0] / 10d).ToString();
+                this.textBox_YeLiangFenPei_JianGeShiJian_F.Text = (jianGeShiJian[0] / 10d).ToString();
                 //保持寄存器 4128+a+5 循环次数
-                ushort[] v = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), 1);
+                ushort[] ciShu = this.maReHoRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), 1);
                 // The repeat count is a plain integer and is shown without scaling.
-                this.textBox_YeLiangFenPei_CiShu_F.Text = v[0].ToString();
+                this.textBox_YeLiangFenPei_CiShu_F.Text = ciShu[0].ToString();
             }
             else if (this.comboBox_GongZuoMoShi_F.SelectedIndex == 2) //时间分配
             {
                 //保持寄存器 4168+b+2  每次运行时间
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 2), 1);
+                ushort[] meiCiYunXingShiJian = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 2), 1);
                 // The run time per cycle is stored in hundredths. For example, a raw value of 123
                 // is shown as 1.23. The interval two registers further on uses tenths instead.
-                this.textBox_ShiJianFenPei_MeiCiYunXingShiJian_F.Text = (h[0] / 100d).ToString();
+                this.textBox_ShiJianFenPei_MeiCiYunXingShiJian_F.Text = (meiCiYunXingShiJian[0] / 100d).ToString();
                 //保持寄存器 4168+b 流量
-                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step), 2);
+                ushort[] liuLiang = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step), 2);
                 // In the time block, flow sits at offset 0, while the unit, interval and count sit
                 // at offsets 5, 3 and 4. These offsets differ from the flow block, so they must
                 // not be copied across.
-                this.textBox_ShiJianFenPei_LiuLiang_F.Text = convert_UshortToFloat(j).ToString();
+                this.textBox_ShiJianFenPei_LiuLiang_F.Text = convert_UshortToFloat(liuLiang).ToString();
                 //保持寄存器 4168+b+5 流量单位
-                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 5), 1);
-                this.comboBox_ShiJianFenPei_LiuLiang_DanWei_F.SelectedIndex = l[0] - 1;
+                ushort[] liuLiang_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 5), 1);
+                this.comboBox_ShiJianFenPei_LiuLiang_DanWei_F.SelectedIndex = liuLiang_DanWei[0] - 1;
                 //保持寄存器 4168+b+3 间隔时间
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 3), 1);
-                this.textBox_ShiJianFenPei_JianGeShiJian_F.Text = (n[0] / 10d).ToString();
+                ushort[] jianGeShiJian = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 3), 1);
+                this.textBox_ShiJianFenPei_JianGeShiJian_F.Text = (jianGeShiJian[0] / 10d).ToString();
                 //保持寄存器 4168+b+4 运行次数
-                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 4), 1);
-                this.textBox_ShiJianFenPei_YunXingCiShu_F.Text = p[0].ToString();
+                ushort[] yunXingCiShu = this.maReHoRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 4), 1);
+                this.textBox_ShiJianFenPei_YunXingCiShu_F.Text = yunXingCiShu[0].ToString();
             }
             else if (this.comboBox_GongZuoMoShi_F.SelectedIndex == 3) //液量分配
             {
                 //保持寄存器 4198+a+2  液量(float)，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), 2);
+                ushort[] zongYeLiang = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), 2);
                 // This block uses the same offsets as the flow block at 0x1020 and the same
                 // A-group stride, temp_ZuBieA_F.
-                this.textBox_FuZhiFenPei_ZongYeLiang_F.Text = convert_UshortToFloat(h).ToString();
+                this.textBox_FuZhiFenPei_ZongYeLiang_F.Text = convert_UshortToFloat(zongYeLiang).ToString();
                 //保持寄存器 4198+a+6  单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 6), 1);
-                this.comboBox_FuZhiFenPei_ZongYeLiang_DanWei_F.SelectedIndex = n[0] - 1;
+                ushort[] zongYeLiang_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 6), 1);
+                this.comboBox_FuZhiFenPei_ZongYeLiang_DanWei_F.SelectedIndex = zongYeLiang_DanWei[0] - 1;
                 //保持寄存器 4198+a 流量
-                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), 2);
-                this.textBox_FuZhiFenPei_LiuLiang_F.Text = convert_UshortToFloat(p).ToString();
+                ushort[] liuLiang = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), 2);
+                this.textBox_FuZhiFenPei_LiuLiang_F.Text = convert_UshortToFloat(liuLiang).ToString();
                 //保持寄存器 4198+a+7 流量单位
-                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 7), 1);
-                this.comboBox_FuZhiFenPei_LiuLiang_DanWei_F.SelectedIndex = r[0] - 1;
+                ushort[] liuLiang_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 7), 1);
+                this.comboBox_FuZhiFenPei_LiuLiang_DanWei_F.SelectedIndex = liuLiang_DanWei[0] - 1;
                 //保持寄存器 4198+a+4 间隔时间
-                ushort[] t = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), 1);
-                this.textBox_FuZhiFenPei_JianGeShiJian_F.Text = (t[0] / 10d).ToString();
+                ushort[] jianGeShiJian = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), 1);
+                this.textBox_FuZhiFenPei_JianGeShiJian_F.Text = (jianGeShiJian[0] / 10d).ToString();
                 //保持寄存器 4198+a+5 循环次数
-                ushort[] v = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), 1);
-                this.textBox_FuZhiFenPei_YunXingCiShu_F.Text = v[0].ToString();
+                ushort[] yunXingCiShu = this.maReHoRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), 1);
+                this.textBox_FuZhiFenPei_YunXingCiShu_F.Text = yunXingCiShu[0].ToString();
             }
         }
 
@@ -272,8 +272,8 @@ namespace TormeNex
             // Counts are integers. The typed value is parsed as a float and then cast, which
             // truncates toward zero, so 3.7 becomes 3. Non-numeric text throws FormatException.
             float temp_f = Convert.ToSingle(value);
-            ushort r = (ushort)temp_f;
-            this.textBox_YeLiangFenPei_CiShu_F.Text = r.ToString();
+            ushort ciShu = (ushort)temp_f;
+            this.textBox_YeLiangFenPei_CiShu_F.Text = ciShu.ToString();
         }
         //*******************************************
         //时间分配等系统参数=======================================
@@ -316,8 +316,8 @@ namespace TormeNex
         public void ChangeValueShiJianFenPei_YunXingCiShu(string value)
         {
             float temp_f = Convert.ToSingle(value);
-            ushort r = (ushort)temp_f;
-            this.textBox_ShiJianFenPei_YunXingCiShu_F.Text = r.ToString();
+            ushort yunXingCiShu = (ushort)temp_f;
+            this.textBox_ShiJianFenPei_YunXingCiShu_F.Text = yunXingCiShu.ToString();
         }
         //*******************************************
         //辅助分配系统参数=======================================
@@ -360,8 +360,8 @@ namespace TormeNex
         public void ChangeValue_FuZhiFenPei_YunXingCiShu_F(string value)
         {
             float temp_f = Convert.ToSingle(value);
-            ushort r = (ushort)temp_f;
-            this.textBox_FuZhiFenPei_YunXingCiShu_F.Text = r.ToString();
+            ushort yunXingCiShu = (ushort)temp_f;
+            this.textBox_FuZhiFenPei_YunXingCiShu_F.Text = yunXingCiShu.ToString();
         }
         //*******************************************
 
@@ -383,18 +383,18 @@ namespace TormeNex
         {
             // The text is parsed before any register is written, so unparsable input changes
             // nothing on the device.
-            ushort[] h = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F.Text));
+            ushort[] meiCiShuChuYeLiang = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_YeLiangFenPei_MeiCiShuChuYeLiang_F.Text));
             // The unit is written before the value, at offset 6. It is converted back from the
             // 0-based combo index to the device's 1-based unit. The float then goes to offsets 2
             // and 3.
             this.maWrSiRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 6), Convert.ToUInt16(this.comboBox_YeLiangFenPei_MeiCiShuChuYeLiang_DanWei_F.SelectedIndex + 1));
-            this.maWrMuRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), h, 1);
+            this.maWrMuRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), meiCiShuChuYeLiang, 1);
         }
         private void button_YeLiangFenPei_LiuLiang_F_Click(object sender, EventArgs e)
         {
-            ushort[] h = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_YeLiangFenPei_LiuLiang_F.Text));
+            ushort[] liuLiang = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_YeLiangFenPei_LiuLiang_F.Text));
             this.maWrSiRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 7), Convert.ToUInt16(this.comboBox_YeLiangFenPei_LiuLiang_DanWei_F.SelectedIndex + 1));
-            this.maWrMuRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), h, 1);
+            this.maWrMuRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), liuLiang, 1);
         }
         private void button_YeLiangFenPei_ShiJian_F_Click(object sender, EventArgs e)
         {
@@ -402,14 +402,14 @@ namespace TormeNex
             // Convert.ToUInt16 rounds to the nearest integer and throws OverflowException below 0
             // or above 65535, which is an input above 6553.5.
             float num = Convert.ToSingle(this.textBox_YeLiangFenPei_JianGeShiJian_F.Text) * 10f;
-            ushort r = Convert.ToUInt16(num);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), r);
+            ushort jianGeShiJian = Convert.ToUInt16(num);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), jianGeShiJian);
         }
         private void button_YeLiangFenPei_CiShu_F_Click(object sender, EventArgs e)
         {
             // This must be a whole number from 0 to 65535. Otherwise Convert.ToUInt16 throws.
-            ushort h = Convert.ToUInt16(this.textBox_YeLiangFenPei_CiShu_F.Text);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), h);
+            ushort ciShu = Convert.ToUInt16(this.textBox_YeLiangFenPei_CiShu_F.Text);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(YeLiangFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), ciShu);
         }
         private void button_ShiJianFenPei_F_Click(object sender, EventArgs e)
         {
@@ -424,29 +424,29 @@ namespace TormeNex
             // Scales to hundredths. For example, 1.23 becomes 123. The largest accepted input is
             // 655.35, since anything above it overflows the 16-bit register and throws.
             float num = Convert.ToSingle(this.textBox_ShiJianFenPei_MeiCiYunXingShiJian_F.Text) * 100f;
-            ushort r = Convert.ToUInt16(num);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 2), r);
+            ushort meiCiYunXingShiJian = Convert.ToUInt16(num);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 2), meiCiYunXingShiJian);
         }
         private void button_ShiJianFenPei_LiuLiang_F_Click(object sender, EventArgs e)
         {
-            ushort[] h = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_ShiJianFenPei_LiuLiang_F.Text));
+            ushort[] liuLiang = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_ShiJianFenPei_LiuLiang_F.Text));
             // In the time block, the flow unit is at offset 5 and the float flow is at offsets 0
             // and 1.
             this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 5), Convert.ToUInt16(this.comboBox_ShiJianFenPei_LiuLiang_DanWei_F.SelectedIndex + 1));
-            this.maWrMuRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step), h, 1);
+            this.maWrMuRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step), liuLiang, 1);
         }
         private void button_ShiJianFenPei_JianGeShiJian_F_Click(object sender, EventArgs e)
         {
             // The interval is in tenths here as well, at offset 3 of the time block.
             float num = Convert.ToSingle(this.textBox_ShiJianFenPei_JianGeShiJian_F.Text) * 10f;
-            ushort r = Convert.ToUInt16(num);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 3), r);
+            ushort jianGeShiJian = Convert.ToUInt16(num);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 3), jianGeShiJian);
         }
         private void button_ShiJianFenPei_YunXingCiShu_F_Click(object sender, EventArgs e)
         {
-            ushort h = Convert.ToUInt16(this.textBox_ShiJianFenPei_YunXingCiShu_F.Text);
+            ushort yunXingCiShu = Convert.ToUInt16(this.textBox_ShiJianFenPei_YunXingCiShu_F.Text);
             // The run count goes to offset 4 of the time block.
-            this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 4), h);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(ShiJianFenPei_Address_Holding_F + this.temp_ZuBieB_F * ZuBie_Step + 4), yunXingCiShu);
         }
         //辅助分配
         private void button_FuZhiFenPei_F_Click(object sender, EventArgs e)
@@ -459,29 +459,29 @@ namespace TormeNex
 
         private void button_FuZhiFenPei_ZongYeLiang_F_Click(object sender, EventArgs e)
         {
-            ushort[] h = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_FuZhiFenPei_ZongYeLiang_F.Text));
+            ushort[] zongYeLiang = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_FuZhiFenPei_ZongYeLiang_F.Text));
             // This block uses the flow-block layout: unit at offset 6, float at offsets 2 and 3,
             // all based on 0x1066.
             this.maWrSiRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 6), Convert.ToUInt16(this.comboBox_FuZhiFenPei_ZongYeLiang_DanWei_F.SelectedIndex + 1));
-            this.maWrMuRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), h, 1);
+            this.maWrMuRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 2), zongYeLiang, 1);
         }
         private void button_FuZhiFenPei_LiuLiang_F_Click(object sender, EventArgs e)
         {
-            ushort[] h = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_FuZhiFenPei_LiuLiang_F.Text));
+            ushort[] liuLiang = this.convert_FloatToUshort(Convert.ToSingle(this.textBox_FuZhiFenPei_LiuLiang_F.Text));
             this.maWrSiRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 7), Convert.ToUInt16(this.comboBox_FuZhiFenPei_LiuLiang_DanWei_F.SelectedIndex + 1));
-            this.maWrMuRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), h, 1);
+            this.maWrMuRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step), liuLiang, 1);
         }
         private void button_FuZhiFenPei_JianGeShiJian_F_Click(object sender, EventArgs e)
         {
             // Tenths, the same as the other intervals. For example, 0.5 becomes 5.
             float num = Convert.ToSingle(this.textBox_FuZhiFenPei_JianGeShiJian_F.Text) * 10f;
-            ushort r = Convert.ToUInt16(num);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), r);
+            ushort jianGeShiJian = Convert.ToUInt16(num);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 4), jianGeShiJian);
         }
         private void button_FuZhiFenPei_YunXingCiShu_F_Click(object sender, EventArgs e)
         {
-            ushort h = Convert.ToUInt16(this.textBox_FuZhiFenPei_YunXingCiShu_F.Text);
-            this.maWrSiRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), h);
+            ushort yunXingCiShu = Convert.ToUInt16(this.textBox_FuZhiFenPei_YunXingCiShu_F.Text);
+            this.maWrSiRe(this.SlaveAddress, (ushort)(FuZhiFenPei_Address_Holding_F + this.temp_ZuBieA_F * ZuBie_Step + 5), yunXingCiShu);
         }
         //================层位=========================结束
 
@@ -497,80 +497,80 @@ namespace TormeNex
             if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 0) //仅注入
             {
                 //保持寄存器 4128+a  液量，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T), 2);
-                this.textBox_YeLiang_T.Text = convert_UshortToFloat(h).ToString();
+                ushort[] yeLiang = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T), 2);
+                this.textBox_YeLiang_T.Text = convert_UshortToFloat(yeLiang).ToString();
                 //保持寄存器 4128+a+4  单位
-                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T + 4), 1);
+                ushort[] yeLiang_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T + 4), 1);
                 // The volume unit is stored 1-based, like the F-group units.
-                this.comboBox_YeLiang_T.SelectedIndex = j[0] - 1;
+                this.comboBox_YeLiang_T.SelectedIndex = yeLiang_DanWei[0] - 1;
                 //保持寄存器 4128+a+2 流量大小
-                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T + 2), 2);
-                this.textBox_ZhuRuLiuSu_T.Text = convert_UshortToFloat(l).ToString();
+                ushort[] zhuRuLiuSu = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T + 2), 2);
+                this.textBox_ZhuRuLiuSu_T.Text = convert_UshortToFloat(zhuRuLiuSu).ToString();
                 //保持寄存器 4128+a+2+3 流量单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T + 2 + 3), 1);
+                ushort[] zhuRuLiuSu_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRu_Ho_T + this.temp_ZuBieA_T + 2 + 3), 1);
                 // The flow-unit index is used as stored, without the minus one applied to the
                 // volume unit above.
-                this.comboBox_ZhuRuLiuSu_T.SelectedIndex = n[0];
+                this.comboBox_ZhuRuLiuSu_T.SelectedIndex = zhuRuLiuSu_DanWei[0];
             }
             else if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 1) //仅抽取
             {
                 //保持寄存器 4146+a  液量，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T), 2);
-                this.textBox_YeLiang_T.Text = convert_UshortToFloat(h).ToString();
+                ushort[] yeLiang = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T), 2);
+                this.textBox_YeLiang_T.Text = convert_UshortToFloat(yeLiang).ToString();
                 //保持寄存器 4146+a+4  单位
-                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T + 4), 1);
-                this.comboBox_YeLiang_T.SelectedIndex = j[0] - 1;
+                ushort[] yeLiang_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T + 4), 1);
+                this.comboBox_YeLiang_T.SelectedIndex = yeLiang_DanWei[0] - 1;
                 //保持寄存器 4146+a+2 流量大小
-                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T + 2), 2);
-                this.textBox_ChouQuLiuSu_T.Text = convert_UshortToFloat(l).ToString();
+                ushort[] chouQuLiuSu = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T + 2), 2);
+                this.textBox_ChouQuLiuSu_T.Text = convert_UshortToFloat(chouQuLiuSu).ToString();
                 //保持寄存器 4146+a+2+3 流量单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T + 2 + 3), 1);
-                this.comboBox_ChouQuLiuSu_T.SelectedIndex = n[0];
+                ushort[] chouQuLiuSu_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQu_Ho_T + this.temp_ZuBieA_T + 2 + 3), 1);
+                this.comboBox_ChouQuLiuSu_T.SelectedIndex = chouQuLiuSu_DanWei[0];
             }
             else if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 2) //抽取/注入
             {
                 //保持寄存器 4164+b  液量，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T), 2);
+                ushort[] yeLiang = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T), 2);
                 // In the two combined modes, injection flow is at offset 2 and extraction flow at
                 // offset 4. Both are floats, with their units at offsets 7 and 8, and the volume
                 // unit is at offset 6.
-                this.textBox_YeLiang_T.Text = convert_UshortToFloat(h).ToString();
+                this.textBox_YeLiang_T.Text = convert_UshortToFloat(yeLiang).ToString();
                 //保持寄存器 4164+b+6  单位
-                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 6), 1);
-                this.comboBox_YeLiang_T.SelectedIndex = j[0] - 1;
+                ushort[] yeLiang_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 6), 1);
+                this.comboBox_YeLiang_T.SelectedIndex = yeLiang_DanWei[0] - 1;
                 //保持寄存器 4164+b+2 注入流量大小
-                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 2), 2);
-                this.textBox_ZhuRuLiuSu_T.Text = convert_UshortToFloat(l).ToString();
+                ushort[] zhuRuLiuSu = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 2), 2);
+                this.textBox_ZhuRuLiuSu_T.Text = convert_UshortToFloat(zhuRuLiuSu).ToString();
                 //保持寄存器 4164+b+2+5 注入流量单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 2 + 5), 1);
-                this.comboBox_ZhuRuLiuSu_T.SelectedIndex = n[0];
+                ushort[] zhuRuLiuSu_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 2 + 5), 1);
+                this.comboBox_ZhuRuLiuSu_T.SelectedIndex = zhuRuLiuSu_DanWei[0];
                 //保持寄存器 4164+b+4 抽取流量大小
-                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 4), 2);
-                this.textBox_ChouQuLiuSu_T.Text = convert_UshortToFloat(p).ToString();
+                ushort[] chouQuLiuSu = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 4), 2);
+                this.textBox_ChouQuLiuSu_T.Text = convert_UshortToFloat(chouQuLiuSu).ToString();
                 //保持寄存器 4164+b+4+4 抽取流量单位
-                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 4 + 4), 1);
-                this.comboBox_ChouQuLiuSu_T.SelectedIndex = r[0];
+                ushort[] chouQuLiuSu_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ChouQuZhuRu_Ho_T + this.temp_ZuBieB_T + 4 + 4), 1);
+                this.comboBox_ChouQuLiuSu_T.SelectedIndex = chouQuLiuSu_DanWei[0];
             }
             else if (this.comboBox_GongZuoMoShi_T.SelectedIndex == 3) //注入/抽取
             {
                 //保持寄存器 4194+b  液量，占用两个地址
-                ushort[] h = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T), 2);
-                this.textBox_YeLiang_T.Text = convert_UshortToFloat(h).ToString();
+                ushort[] yeLiang = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T), 2);
+                this.textBox_YeLiang_T.Text = convert_UshortToFloat(yeLiang).ToString();
                 //保持寄存器 4194+b+6  单位
-                ushort[] j = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 6), 1);
-                this.comboBox_YeLiang_T.SelectedIndex = j[0] - 1;
+                ushort[] yeLiang_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 6), 1);
+                this.comboBox_YeLiang_T.SelectedIndex = yeLiang_DanWei[0] - 1;
                 //保持寄存器 4194+b+2 注入流量大小
-                ushort[] l = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 2), 2);
-                this.textBox_ZhuRuLiuSu_T.Text = convert_UshortToFloat(l).ToString();
+                ushort[] zhuRuLiuSu = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 2), 2);
+                this.textBox_ZhuRuLiuSu_T.Text = convert_UshortToFloat(zhuRuLiuSu).ToString();
                 //保持寄存器 4194+b+2+5 注入流量单位
-                ushort[] n = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 2 + 5), 1);
-                this.comboBox_ZhuRuLiuSu_T.SelectedIndex =n[0];
+                ushort[] zhuRuLiuSu_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 2 + 5), 1);
+                this.comboBox_ZhuRuLiuSu_T.SelectedIndex =zhuRuLiuSu_DanWei[0];
                 //保持寄存器 4194+b+4 抽取流量大小
-                ushort[] p = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 4), 2);
-                this.textBox_ChouQuLiuSu_T.Text = convert_UshortToFloat(p).ToString();
+                ushort[] chouQuLiuSu = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 4), 2);
+                this.textBox_ChouQuLiuSu_T.Text = convert_UshortToFloat(chouQuLiuSu).ToString();
                 //保持寄存器 4194+b+4+4 抽取流量单位
-                ushort[] r = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 4 + 4), 1);
-                this.comboBox_ChouQuLiuSu_T.SelectedIndex = r[0];
+                ushort[] chouQuLiuSu_DanWei = this.maReHoRe(this.SlaveAddress, (ushort)(ZhuRuChouQu_Ho_T + this.temp_ZuBieB_T + 4 + 4), 1);
+                this.comboBox_ChouQuLiuSu_T.SelectedIndex = chouQuLiuSu_DanWei[0];
             }
         }
         //泵组T 功能选择模式
