@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Timers;
-using System.Management;
 
 namespace TormeNex
 {

@@ -6,7 +6,6 @@ using Modbus.Device;
 using System.IO.Ports;
 using System.Data;
 using System.Timers;
-using System.Management;
 
 namespace TormeNex
 {

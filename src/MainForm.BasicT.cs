@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Management;
 using System.IO.Ports;
 
 namespace TormeNex
@@ -991,8 +990,8 @@ namespace TormeNex
 			// 0.37848976, max is about 5072800 and min about 33.8. A LatiformNum of 0 gives float
 			// Infinity rather than an exception. An unmatched product leaves LatiformParm at 0 as
 			// well, so 0/0 gives NaN.
-			ret[0] = (Single)(150 * LatiformParm * LatiformRadius/ LatiformNum);
-			ret[1] = (Single)(0.001f * LatiformParm * LatiformRadius/ LatiformNum);
+			ret[0] = 150 * LatiformParm * LatiformRadius/ LatiformNum;
+			ret[1] = 0.001f * LatiformParm * LatiformRadius/ LatiformNum;
 			return ret;
 		}
 		void timer1_Tick(object sender, EventArgs e)

@@ -8,7 +8,6 @@ using System.Threading;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
-using System.Management;
 using Timer = System.Timers.Timer;
 
 namespace TormeNex

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.SqlClient;
-using System.Management;
 using Modbus.Device;        //Modbus主页面引用模块开始
 namespace TormeNex
 {

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Data.SqlTypes;
-using System.Data.SqlClient;
 using Modbus.Device;
-using System.Data.OleDb;
 using System.Drawing;
 using System.IO.Ports;
 using System.ComponentModel;
-using System.Management;
 
 namespace TormeNex
 {

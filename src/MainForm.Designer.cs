@@ -5,7 +5,6 @@ using Modbus.Device;
 using System.IO.Ports;
 using System.Collections.Generic;
 using System.Threading;
-using System.Management;
 using System.ComponentModel;
 
 namespace TormeNex

@@ -1,7 +1,5 @@
 using System.IO.Ports;
 using System.Windows.Forms;
-using Microsoft.Win32;
-using System.Management;
 
 
 namespace TormeNex
