@@ -335,13 +335,13 @@ namespace TormeNex
                 ushort[] input1 = maReHoRe(SlaveAddress, LiuLiangXiShu_Address_Holding_T, 2);
                 float curval = convert_UshortToFloat(input1);
                 UpdateHistory("当前系数：" + curval.ToString());
-                float gytr = Convert.ToSingle(textBox_LiuLiangJiaoZheng_CeShiYeLiang_T.Text);
-                ushort[] setval = convert_FloatToUshort(gytr);
+                float ceShiYeLiang = Convert.ToSingle(textBox_LiuLiangJiaoZheng_CeShiYeLiang_T.Text);
+                ushort[] setval = convert_FloatToUshort(ceShiYeLiang);
                 // The test reuses the register block of working mode 0 (pump only), so it
                 // overwrites whatever mode 0 volume and unit were there before.
                 maWrMuRe(SlaveAddress, (ushort)(ZhuRu_Ho_T + temp_ZuBieA_T), setval, 1);
                 maWrSiRe(SlaveAddress, (ushort)(ZhuRu_Ho_T + temp_ZuBieA_T + 4), Convert.ToUInt16(comboBox_LiuLiangJiaoZheng_CeShiYeLiang_DanWei_T.SelectedIndex + 1));
-                buShuF = gytr * curval;
+                buShuF = ceShiYeLiang * curval;
                 // The pause lets the volume and unit writes settle before the start command is
                 // written to 4025.
                 Thread.Sleep(100);
