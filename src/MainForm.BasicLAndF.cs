@@ -274,8 +274,8 @@ namespace TormeNex
         private void button_QingKongLeiJiYeLiang_L_Click(object sender, EventArgs e)
         {
             // Two zero registers clear the 32-bit total-volume counter at 4802.
-            ushort[] RUshort_GuanHao = { 0, 0 };
-            maWrMuRe(SlaveAddress, LeiJiYeLiang_Holding_LF, RUshort_GuanHao, 0);
+            ushort[] zero = { 0, 0 };
+            maWrMuRe(SlaveAddress, LeiJiYeLiang_Holding_LF, zero, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计液量清零！");
@@ -289,8 +289,8 @@ namespace TormeNex
         private void button_QingKongFenZhuangCiShu_L_Click(object sender, EventArgs e)
         {
             // Two zero registers clear the 32-bit cycle counter at 4800.
-            ushort[] RUshort_GuanHao = { 0, 0 };
-            maWrMuRe(SlaveAddress, FenZhuangCiShu_Holding_LF, RUshort_GuanHao, 0);
+            ushort[] zero = { 0, 0 };
+            maWrMuRe(SlaveAddress, FenZhuangCiShu_Holding_LF, zero, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计次数清零！");
@@ -728,8 +728,8 @@ namespace TormeNex
 
         private void button_QingKongLeiJiYeLiang_F_Click(object sender, EventArgs e)
         {
-            ushort[] RUshort_GuanHao = { 0, 0 };
-            maWrMuRe(SlaveAddress, LeiJiYeLiang_Holding_LF, RUshort_GuanHao, 0);
+            ushort[] zero = { 0, 0 };
+            maWrMuRe(SlaveAddress, LeiJiYeLiang_Holding_LF, zero, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计液量清零！");
@@ -742,8 +742,8 @@ namespace TormeNex
 
         private void button_QingKongFenZhuangCiShu_F_Click(object sender, EventArgs e)
         {
-            ushort[] RUshort_GuanHao = { 0, 0 };
-            maWrMuRe(SlaveAddress, FenZhuangCiShu_Holding_LF, RUshort_GuanHao, 0);
+            ushort[] zero = { 0, 0 };
+            maWrMuRe(SlaveAddress, FenZhuangCiShu_Holding_LF, zero, 0);
             if (PortAndDeviceClass.Language == 0)
             {
                 UpdateHistory("累计次数清零！");
